@@ -31,6 +31,12 @@ namespace Velnenor.Abstracts.Tracker.DataContracts {
         MapReduceHost,
 
         [EnumMember]
-        Monitor
+        Monitor,
+
+        [EnumMember]
+        TrackerTelemetry,
+
+        [EnumMember]
+        TrackerLogging
     }
 }
