@@ -1,0 +1,70 @@
+namespace Velnenor.Common {
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using Microsoft.Practices.Unity;
+
+    /// <summary>
+    /// Static access to the one Unity container of the application domain, filled by every
+    /// <see cref="IComponentRegistrar"/> found in the assemblies beside the application.
+    /// </summary>
+    public static class ComponentLocator {
+        #region Fields
+
+        private static IUnityContainer unity;
+
+        #endregion
+
+        #region Constructors
+
+        static ComponentLocator() {
+            unity = new UnityContainer();
+            var registrarTypes = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory)
+                .GetFiles("*.dll")
+                .Select(file => LoadTypes(file))
+                .SelectMany(types => types)
+                .Where(type => typeof(IComponentRegistrar).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract);
+            foreach (Type registrarType in registrarTypes) {
+                ((IComponentRegistrar)Activator.CreateInstance(registrarType)).Register(unity);
+            }
+        }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Gets the container.
+        /// </summary>
+        public static IUnityContainer Unity {
+            get { return unity; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Replaces the container by a new, empty one.
+        /// </summary>
+        public static void Reset() {
+            unity = new UnityContainer();
+        }
+
+        /// <summary>
+        /// Gets the types of the assembly in the given file that can be loaded, none when the file is not an assembly.
+        /// </summary>
+        private static Type[] LoadTypes(FileInfo file) {
+            try {
+                return Assembly.LoadFrom(file.FullName).GetTypes();
+            } catch (ReflectionTypeLoadException e) {
+                return e.Types.Where(type => type != null).ToArray();
+            } catch (BadImageFormatException) {
+                return new Type[0];
+            }
+        }
+
+        #endregion
+    }
+}
