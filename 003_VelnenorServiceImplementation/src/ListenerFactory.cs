@@ -24,8 +24,8 @@ namespace Velnenor.ServiceImplementation {
 
         /// <summary>
         /// Creates a service host for a service instance at a base address, with one endpoint at
-        /// the endpoint address for the contract and binding of the client type. A generic
-        /// contract is closed as the instance implements it.
+        /// the endpoint address for the contract and binding of the client type; the host serves the
+        /// instance itself. A generic contract is closed as the instance implements it.
         /// </summary>
         public Listener Create(Uri baseAddress, Uri endpointAddress, ClientType clientType, object instance) {
             var bindingScheme = ComponentLocator.Unity.Resolve<IBindingFactory>()[clientType]();
@@ -36,7 +36,7 @@ namespace Velnenor.ServiceImplementation {
             }
 
             var host = new ServiceHost(instance, baseAddress);
-            ServiceHostHelper.ConfigureAsSingleton(host);
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
             host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
             return new Listener {
                 Open = host.Open,
