@@ -96,8 +96,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.Dispose</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose
         {
@@ -116,8 +116,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.DisposeMembers</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DisposeMembers
         {
@@ -137,10 +137,10 @@ namespace Velnenor.ServiceImplementation.Fakes {
         /// <c>AbstractHostBase.GetHostBaseAndRelativeUri</c>.
         /// </summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.OutAction`2.OutDelegate"/> property
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction`2.OutDelegate"/> property
         /// to set the fake for the method. The method parameters used to create the
         /// delegate can be used to specify the method argument values. You can also
-        /// use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.OutAction.OutWrapper"/> property to set the output parameter values.
+        /// use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction.OutWrapper"/> property to set the output parameter values.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<BindingScheme, System.Uri, System.Uri> GetHostBaseAndRelativeUriBindingSchemeUriOut
         {
@@ -157,8 +157,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.Initialize</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Initialize
         {
@@ -176,8 +176,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         /// <c>AbstractHostBase.StartAndRegisterHostListener</c>.
         /// </summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StartAndRegisterHostListener
         {
@@ -212,8 +212,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
             
             /// <summary>Sets a fake for instance method <c>AbstractHostBase.Dispose</c>.</summary>
             /// <remarks>
-            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
             /// </remarks>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.ServiceImplementation.AbstractHostBase> Dispose
             {
@@ -228,8 +228,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
             
             /// <summary>Sets a fake for instance method <c>AbstractHostBase.DisposeMembers</c>.</summary>
             /// <remarks>
-            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
             /// </remarks>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.ServiceImplementation.AbstractHostBase> DisposeMembers
             {
@@ -245,10 +245,10 @@ namespace Velnenor.ServiceImplementation.Fakes {
             /// <c>AbstractHostBase.GetHostBaseAndRelativeUri</c>.
             /// </summary>
             /// <remarks>
-            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.OutAction`2.OutDelegate"/> property
+            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction`2.OutDelegate"/> property
             /// to set the fake for the method. The method parameters used to create the
             /// delegate can be used to specify the method argument values. You can also
-            /// use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.OutAction.OutWrapper"/> property to set the output parameter values.
+            /// use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction.OutWrapper"/> property to set the output parameter values.
             /// </remarks>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<Velnenor.ServiceImplementation.AbstractHostBase, Velnenor.ServiceImplementation.BindingScheme, System.Uri, System.Uri> GetHostBaseAndRelativeUriBindingSchemeUriOut
             {
@@ -287,8 +287,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
             
             /// <summary>Sets a fake for instance method <c>AbstractHostBase.Initialize</c>.</summary>
             /// <remarks>
-            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
             /// </remarks>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.ServiceImplementation.AbstractHostBase> Initialize
             {
@@ -304,8 +304,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
             /// <c>AbstractHostBase.StartAndRegisterHostListener</c>.
             /// </summary>
             /// <remarks>
-            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+            /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+            /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
             /// </remarks>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.ServiceImplementation.AbstractHostBase> StartAndRegisterHostListener
             {
@@ -341,9 +341,9 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.get_AbsoluteUri</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.AnonymousDelegate"/> property
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.AnonymousDelegate"/> property
         /// with an anonymous method with the method parameters or constraint
-        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
+        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> AbsoluteUriGet
         {
@@ -358,9 +358,9 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.get_HostName</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.AnonymousDelegate"/> property
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.AnonymousDelegate"/> property
         /// with an anonymous method with the method parameters or constraint
-        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
+        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> HostNameGet
         {
@@ -375,8 +375,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.set_HostName</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`2"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`2.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`2"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`2.Owner"/> of the fake method.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> HostNameSetString
         {
@@ -391,9 +391,9 @@ namespace Velnenor.ServiceImplementation.Fakes {
 
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.get_baseUri</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.AnonymousDelegate"/> property
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.AnonymousDelegate"/> property
         /// with an anonymous method with the method parameters or constraint
-        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
+        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseUriGet
         {
@@ -407,9 +407,9 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for instance method <c>AbstractHostBase.get_relativeUri</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.AnonymousDelegate"/> property
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.AnonymousDelegate"/> property
         /// with an anonymous method with the method parameters or constraint
-        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
+        /// or <see cref="M:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func`2.Create(`1,Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func{`0,`1})"/> to set the fake method body.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> relativeUriGet
         {

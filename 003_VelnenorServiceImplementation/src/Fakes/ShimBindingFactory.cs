@@ -34,8 +34,8 @@ namespace Velnenor.ServiceImplementation.Fakes {
         
         /// <summary>Sets a fake for constructor <c>BindingFactory..ctor</c>.</summary>
         /// <remarks>
-        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1"/> property
-        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.Extensions.FakesDelegates.Action`1.Owner"/> of the fake method.
+        /// Use the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1"/> property
+        /// to specify the current <see cref="T:System.AppDomain"/> as the <see cref="P:Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action`1.Owner"/> of the fake method.
         /// </remarks>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.ServiceImplementation.BindingFactory> Constructor
         {

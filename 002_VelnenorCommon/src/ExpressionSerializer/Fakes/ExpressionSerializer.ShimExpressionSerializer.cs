@@ -18,7 +18,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // registering, so a test must open one first, usually in a using block around
                 // ShimsContext.Create(). Without it this call throws instead of silently
                 // registering a detour that nothing will ever clean up.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesRuntime.ShimsContext.ThrowIfShimsContextIsNull();
+                global::Microsoft.QualityTools.Testing.Fakes.ShimsContext.ThrowIfShimsContextIsNull();
                 
                 // The generic method is registered once per closed type argument. A shim set for
                 // Deserialize<Func<int>> does not catch Deserialize<Func<string>>, so a test must

@@ -1,7 +1,7 @@
 namespace Velnenor.Common.ExpressionSerializer.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Xml.Linq;

@@ -32,9 +32,9 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
         private bool ___callBase;
         /// <summary>
         /// Gets or sets the behavior of the current stub instance when invoking a member for which a delegate has not been assigned. The behavior can be set to a predefined 
-        /// behavior by using the <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubInstanceBehaviors" /> class to fall back to the base implementation 
-        /// (<see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubInstanceBehaviors.CallBase" />) or to throw a <see cref="System.NotImplementedException" /> 
-        /// (<see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubInstanceBehaviors.ThrowNotImplemented" />).
+        /// behavior by using the <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors" /> class to fall back to the base implementation 
+        /// (<see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub.CallBase" />) or to throw a <see cref="System.NotImplementedException" /> 
+        /// (<see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.NotImplemented" />).
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
         {
