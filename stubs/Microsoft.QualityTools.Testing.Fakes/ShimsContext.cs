@@ -113,7 +113,9 @@ namespace Microsoft.QualityTools.Testing.Fakes {
             IShimBehavior behavior = null;
             lock (Gate) {
                 var context = current;
-                if (context == null) {
+                // Reference-type instantiations of a generic type share their code, so a detour of
+                // Box<string>.Get also sees calls on a Box<object>: those run the real code.
+                if (context == null || instance != null && !method.DeclaringType.IsInstanceOfType(instance)) {
                     return false;
                 }
                 Detour detour;

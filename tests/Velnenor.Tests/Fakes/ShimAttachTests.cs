@@ -1,0 +1,153 @@
+namespace Velnenor.Tests.Fakes {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Linq.Expressions;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.Serialization;
+    using System.Text.RegularExpressions;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using Xunit;
+
+    /// <summary>
+    /// Sets every shim of every Fakes assembly beside the tests inside a ShimsContext: each must attach to a
+    /// real member (compiler lambdas, <c>&lt;Name&gt;b__N</c>, aside). Grows by itself as Fakes assemblies
+    /// join the tests project's references.
+    /// </summary>
+    public class ShimAttachTests {
+        private static readonly Regex Lambda = new Regex(@"<\w*>b__\w+|b__[0-9a-fA-F]+");
+
+        [Fact]
+        public void EveryShimAttachesToARealMember() {
+            var folder = AppDomain.CurrentDomain.BaseDirectory;
+            var fakes = Directory.GetFiles(folder, "*.Fakes.dll")
+                .Where(f => Path.GetFileName(f) != "Microsoft.QualityTools.Testing.Fakes.dll")
+                .Select(f => Assembly.LoadFrom(f)).ToList();
+            Assert.NotEmpty(fakes);
+            // Type arguments for generic shims: simple types first, then the concrete types the Fakes can see.
+            var candidates = new Lazy<List<Type>>(() => new[] { typeof(object), typeof(string), typeof(int) }
+                .Concat(fakes.SelectMany(a => a.GetReferencedAssemblies()).Select(Load).Where(a => a != null).Concat(fakes).Distinct()
+                    .SelectMany(TypesOf).Where(t => !t.IsAbstract && !t.IsInterface && !t.IsGenericTypeDefinition)).ToList());
+            var shimTypes = fakes.SelectMany(a => a.GetTypes())
+                .Where(t => !t.IsDefined(typeof(CompilerGeneratedAttribute)))
+                .Where(t => typeof(ShimBase).IsAssignableFrom(t) || t.DeclaringType != null && typeof(ShimBase).IsAssignableFrom(t.DeclaringType))
+                .Select(t => t.IsGenericTypeDefinition ? Close(t.GetGenericArguments(), candidates, t.MakeGenericType) : t)
+                .ToList();
+            foreach (var type in shimTypes) {
+                // A static constructor shim must not stop the real one from ever running.
+                var shimmed = type.GetCustomAttribute<ShimClassAttribute>()?.ShimmedType;
+                for (var t = type; t != null; t = t.BaseType) {
+                    shimmed = t.IsGenericType && t.GetGenericTypeDefinition() == typeof(ShimBase<>) ? t.GetGenericArguments()[0] : shimmed;
+                }
+                if (shimmed != null && !shimmed.ContainsGenericParameters) {
+                    RuntimeHelpers.RunClassConstructor(shimmed.TypeHandle);
+                }
+            }
+
+            var failures = new List<string>();
+            var count = 0;
+            using (ShimsContext.Create()) {
+                foreach (var type in shimTypes) {
+                    var shim = CreateShim(type);
+                    foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)
+                        .Where(p => p.CanWrite && typeof(Delegate).IsAssignableFrom(p.PropertyType))) {
+                        var setter = property.GetSetMethod();
+                        Attach(setter, setter.IsStatic ? null : shim, DelegateOf(property.PropertyType), type.Name + "." + property.Name, failures);
+                        count++;
+                    }
+                    foreach (var method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)
+                        .Where(m => !m.IsSpecialName && m.GetCustomAttribute<ShimMethodAttribute>() != null)) {
+                        var closed = method.IsGenericMethodDefinition ? Close(method.GetGenericArguments(), candidates, method.MakeGenericMethod) : method;
+                        Attach(closed, closed.IsStatic ? null : shim, DelegateOf(closed.GetParameters()[0].ParameterType), type.Name + "." + method.Name, failures);
+                        count++;
+                    }
+                }
+            }
+            Assert.True(failures.Count == 0, failures.Count + " of " + count + " shims attach to no real member:\n" + string.Join("\n", failures));
+        }
+
+        private static Assembly Load(AssemblyName name) {
+            try {
+                return Assembly.Load(name);
+            } catch (IOException) {
+                return null;
+            }
+        }
+
+        private static IEnumerable<Type> TypesOf(Assembly assembly) {
+            try {
+                return assembly.GetTypes();
+            } catch (ReflectionTypeLoadException e) {
+                return e.Types.Where(t => t != null);
+            }
+        }
+
+        private static void Attach(MethodInfo setter, object shim, Delegate value, string name, List<string> failures) {
+            try {
+                setter.Invoke(shim, new object[] { value });
+            } catch (Exception e) {
+                var attribute = setter.GetCustomAttribute<ShimMethodAttribute>();
+                if (!Lambda.IsMatch(attribute?.Name ?? "") && !Lambda.IsMatch(name)) {
+                    failures.Add(name + ": " + ((e as TargetInvocationException)?.InnerException ?? e).Message);
+                }
+            }
+        }
+
+        private static object CreateShim(Type type) {
+            if (!typeof(ShimBase).IsAssignableFrom(type) || type.IsAbstract) {
+                return null;
+            }
+            var constructor = type.GetConstructor(Type.EmptyTypes);
+            if (constructor != null) {
+                return constructor.Invoke(null);
+            }
+            var withInstance = type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 1);
+            var instanceType = withInstance?.GetParameters()[0].ParameterType;
+            return withInstance?.Invoke(new[] { instanceType.IsAbstract ? null : FormatterServices.GetUninitializedObject(instanceType) });
+        }
+
+        /// <summary>A delegate of the given type that returns the default value.</summary>
+        private static Delegate DelegateOf(Type delegateType) {
+            var invoke = delegateType.GetMethod("Invoke");
+            var parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToList();
+            var assignOuts = parameters.Where(p => p.IsByRef).Select(p => (Expression)Expression.Assign(p, Expression.Default(p.Type)));
+            var body = Expression.Block(invoke.ReturnType, assignOuts.Concat(new[] { Expression.Default(invoke.ReturnType) }));
+            return Expression.Lambda(delegateType, body, parameters).Compile();
+        }
+
+        /// <summary>Closes a generic type or method with the first candidate types that satisfy its constraints.</summary>
+        private static T Close<T>(Type[] parameters, Lazy<List<Type>> candidates, Func<Type[], T> make) {
+            var chosen = new Type[parameters.Length];
+            return Choose(0, parameters, chosen, candidates.Value, make) ?? throw new InvalidOperationException("No type arguments satisfy " + string.Join(", ", parameters.Select(p => p.Name)));
+        }
+
+        private static T Choose<T>(int index, Type[] parameters, Type[] chosen, List<Type> candidates, Func<Type[], T> make) {
+            if (index == parameters.Length) {
+                try {
+                    return make(chosen);
+                } catch (ArgumentException) {
+                    return default(T);
+                }
+            }
+            foreach (var candidate in candidates.Where(c => Fits(parameters[index], c))) {
+                chosen[index] = candidate;
+                var result = Choose(index + 1, parameters, chosen, candidates, make);
+                if (result != null) {
+                    return result;
+                }
+            }
+            return default(T);
+        }
+
+        private static bool Fits(Type parameter, Type candidate) {
+            var attributes = parameter.GenericParameterAttributes;
+            return parameter.GetGenericParameterConstraints().All(c => c.ContainsGenericParameters || c.IsAssignableFrom(candidate))
+                && (!attributes.HasFlag(GenericParameterAttributes.DefaultConstructorConstraint) || candidate.IsValueType || candidate.GetConstructor(Type.EmptyTypes) != null)
+                && (!attributes.HasFlag(GenericParameterAttributes.ReferenceTypeConstraint) || !candidate.IsValueType)
+                && (!attributes.HasFlag(GenericParameterAttributes.NotNullableValueTypeConstraint) || candidate.IsValueType);
+        }
+    }
+}
