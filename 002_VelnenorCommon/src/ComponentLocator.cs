@@ -22,7 +22,7 @@ namespace Velnenor.Common {
             unity = new UnityContainer();
             var registrarTypes = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory)
                 .GetFiles("*.dll")
-                .Select(file => LoadTypes(file))
+                .Select(file => Assembly.LoadFrom(file.FullName).GetTypes())
                 .SelectMany(types => types)
                 .Where(type => typeof(IComponentRegistrar).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract);
             foreach (Type registrarType in registrarTypes) {
@@ -50,19 +50,6 @@ namespace Velnenor.Common {
         /// </summary>
         public static void Reset() {
             unity = new UnityContainer();
-        }
-
-        /// <summary>
-        /// Gets the types of the assembly in the given file that can be loaded, none when the file is not an assembly.
-        /// </summary>
-        private static Type[] LoadTypes(FileInfo file) {
-            try {
-                return Assembly.LoadFrom(file.FullName).GetTypes();
-            } catch (ReflectionTypeLoadException e) {
-                return e.Types.Where(type => type != null).ToArray();
-            } catch (BadImageFormatException) {
-                return new Type[0];
-            }
         }
 
         #endregion
