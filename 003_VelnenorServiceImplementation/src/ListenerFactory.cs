@@ -36,7 +36,7 @@ namespace Velnenor.ServiceImplementation {
             }
 
             var host = new ServiceHost(instance, baseAddress);
-            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+            ServiceHostHelper.ConfigureAsSingleton(host);
             host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
             return new Listener {
                 Open = host.Open,

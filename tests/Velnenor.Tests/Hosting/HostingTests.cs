@@ -9,13 +9,13 @@ namespace Velnenor.Tests.Hosting {
     using Velnenor.Abstracts.Tracker.DataContracts;
     using Velnenor.Common;
     using Velnenor.ServiceImplementation;
+    using Velnenor.ServiceImplementation.Fakes;
     using Xunit;
 
     /// <summary>
     /// Binding schemes, the contract mapper and a host opening its endpoint, as LocalRegistrar
     /// joins them in the container.
     /// </summary>
-    [Collection("ComponentLocator")]
     public class HostingTests : IDisposable {
         public HostingTests() {
             ComponentLocator.Reset();
@@ -72,6 +72,14 @@ namespace Velnenor.Tests.Hosting {
                 Assert.Equal(new[] { member }, host.Disposed);
                 Assert.ThrowsAny<CommunicationException>(() => channels.CreateChannel().Register(packageId, Guid.Empty, "tracker"));
             }
+        }
+
+        [Fact]
+        public void HostStubWithCallBaseReachesTheRealDispose() {
+            var membersDisposed = false;
+            var stub = new StubAbstractHostBase("127.0.0.1") { CallBase = true, DisposeMembers01 = () => membersDisposed = true };
+            stub.Dispose();
+            Assert.True(membersDisposed);
         }
 
         /// <summary>
