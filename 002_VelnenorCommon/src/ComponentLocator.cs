@@ -7,7 +7,8 @@ namespace Velnenor.Common {
 
     /// <summary>
     /// Static access to the one Unity container of the application domain, filled by every
-    /// <see cref="IComponentRegistrar"/> found in the assemblies beside the application.
+    /// <see cref="IComponentRegistrar"/> found in the assemblies beside the application (not in the test doubles
+    /// of Fakes assemblies, whose registrars register nothing of their own).
     /// </summary>
     public static class ComponentLocator {
         #region Fields
@@ -22,6 +23,7 @@ namespace Velnenor.Common {
             unity = new UnityContainer();
             var registrarTypes = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory)
                 .GetFiles("*.dll")
+                .Where(file => !file.Name.EndsWith(".Fakes.dll", StringComparison.OrdinalIgnoreCase))
                 .Select(file => Assembly.LoadFrom(file.FullName).GetTypes())
                 .SelectMany(types => types)
                 .Where(type => typeof(IComponentRegistrar).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract);
