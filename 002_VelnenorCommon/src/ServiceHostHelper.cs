@@ -22,8 +22,9 @@ namespace Velnenor.Common {
         }
 
         /// <summary>
-        /// Publishes the host's metadata: a metadata exchange endpoint on each of its base addresses
-        /// of scheme http or net.tcp.
+        /// Publishes the host's metadata: a metadata exchange endpoint on each of its http base addresses.
+        /// (No mexTcpBinding endpoint on its net.tcp base addresses: under Mono a second net.tcp listener on
+        /// the port of the host's endpoints fails with "Address already in use".)
         /// </summary>
         /// <param name="host">The host, not yet opened.</param>
         public static void EnableMex(ServiceHost host) {
@@ -32,12 +33,8 @@ namespace Velnenor.Common {
                 metadata = new ServiceMetadataBehavior();
                 host.Description.Behaviors.Add(metadata);
             }
-            foreach (Uri baseAddress in host.BaseAddresses) {
-                if (baseAddress.Scheme == Uri.UriSchemeHttp) {
-                    host.AddServiceEndpoint(ServiceMetadataBehavior.MexContractName, MetadataExchangeBindings.CreateMexHttpBinding(), "mex");
-                } else if (baseAddress.Scheme == Uri.UriSchemeNetTcp) {
-                    host.AddServiceEndpoint(ServiceMetadataBehavior.MexContractName, MetadataExchangeBindings.CreateMexTcpBinding(), "mex");
-                }
+            foreach (Uri baseAddress in host.BaseAddresses.Where(address => address.Scheme == Uri.UriSchemeHttp)) {
+                host.AddServiceEndpoint(ServiceMetadataBehavior.MexContractName, MetadataExchangeBindings.CreateMexHttpBinding(), new Uri(baseAddress, baseAddress.AbsolutePath.TrimEnd('/') + "/mex"));
             }
         }
 
