@@ -22,11 +22,37 @@ namespace Velnenor.Tests.Fakes {
 
         [Fact]
         public void EveryShimAttachesToARealMember() {
+            // A shim of a generic member over a reference type patches code that every reference type shares,
+            // and Mono keeps it after the detour is undone: the shims are set in an AppDomain of their own.
+            var domain = AppDomain.CreateDomain("ShimAttach", null, AppDomain.CurrentDomain.SetupInformation);
+            try {
+                var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+                var failures = runner.Run();
+                Assert.True(failures == null, failures);
+            } finally {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private class Runner : MarshalByRefObject {
+            public string Run() {
+                try {
+                    AttachAll();
+                    return null;
+                } catch (Exception e) {
+                    return e.Message;
+                }
+            }
+        }
+
+        private static void AttachAll() {
             var folder = AppDomain.CurrentDomain.BaseDirectory;
             var fakes = Directory.GetFiles(folder, "*.Fakes.dll")
                 .Where(f => Path.GetFileName(f) != "Microsoft.QualityTools.Testing.Fakes.dll")
                 .Select(f => Assembly.LoadFrom(f)).ToList();
-            Assert.NotEmpty(fakes);
+            if (fakes.Count == 0) {
+                throw new InvalidOperationException("No Fakes assembly beside the tests.");
+            }
             // Type arguments for generic shims: simple types first, then the concrete types the Fakes can see.
             var candidates = new Lazy<List<Type>>(() => new[] { typeof(object), typeof(string), typeof(int) }
                 .Concat(fakes.SelectMany(a => a.GetReferencedAssemblies()).Select(Load).Where(a => a != null).Concat(fakes).Distinct()
@@ -66,7 +92,9 @@ namespace Velnenor.Tests.Fakes {
                     }
                 }
             }
-            Assert.True(failures.Count == 0, failures.Count + " of " + count + " shims attach to no real member:\n" + string.Join("\n", failures));
+            if (failures.Count != 0) {
+                throw new InvalidOperationException(failures.Count + " of " + count + " shims attach to no real member:\n" + string.Join("\n", failures));
+            }
         }
 
         private static Assembly Load(AssemblyName name) {
