@@ -17,10 +17,14 @@ namespace Velnenor.Common {
 
         public void ApplyClientBehavior(OperationDescription description, ClientOperation proxy) {
             ReplaceDataContractSerializerOperationBehavior(description);
+            // Mono gives an operation its formatter when it applies the serializer behaviour, which may come
+            // before this replacement (an endpoint behaviour applies after the operation behaviours there).
+            ((IOperationBehavior)description.Behaviors.Find<NetDataContractOperationBehavior>()).ApplyClientBehavior(description, proxy);
         }
 
         public void ApplyDispatchBehavior(OperationDescription description, DispatchOperation dispatch) {
             ReplaceDataContractSerializerOperationBehavior(description);
+            ((IOperationBehavior)description.Behaviors.Find<NetDataContractOperationBehavior>()).ApplyDispatchBehavior(description, dispatch);
         }
 
         public void Validate(OperationDescription description) {
@@ -32,10 +36,14 @@ namespace Velnenor.Common {
 
         private static void ReplaceDataContractSerializerOperationBehavior(OperationDescription description) {
             DataContractSerializerOperationBehavior dcsOperationBehavior = description.Behaviors.Find<DataContractSerializerOperationBehavior>();
+            if (dcsOperationBehavior is NetDataContractOperationBehavior) {
+                return;
+            }
             if (dcsOperationBehavior != null) {
                 description.Behaviors.Remove(dcsOperationBehavior);
-                description.Behaviors.Add(new NetDataContractOperationBehavior(description));
             }
+            // Mono's descriptions have no serializer behaviour by default (its formatter then uses the DataContractSerializer).
+            description.Behaviors.Add(new NetDataContractOperationBehavior(description));
         }
 
         #endregion

@@ -370,6 +370,12 @@ namespace Velnenor.Common.ExpressionSerializer {
             Type[] parameterTypes = info.Element("Parameters").Elements().Select(p => ParseParameterFromXml(p)).ToArray();
             Type[] genericArguments = info.Element("GenericArgTypes").Elements().Select(t => ParseTypeFromXmlCore(t)).ToArray();
             MethodInfo method = resolver.GetMethod(declaringType, name, parameterTypes, genericArguments);
+            Type returnType = ParseTypeFromXml(info.Element("ReturnType"));
+            if (method != null && method.ReturnType != returnType) {
+                // Conversion operators differ in their return types only.
+                method = declaringType.GetMethods(AllMembers).FirstOrDefault(m => m.Name == name && m.ReturnType == returnType
+                    && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
+            }
             if (method == null) {
                 throw new SerializationException("The type " + declaringType.FullName + " has no method " + name + " of those parameters.");
             }

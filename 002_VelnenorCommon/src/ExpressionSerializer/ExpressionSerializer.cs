@@ -424,6 +424,7 @@ namespace Velnenor.Common.ExpressionSerializer {
             return new XElement(propName, new XElement("MethodInfo",
                 new XAttribute("Name", methodInfo.Name),
                 GenerateXmlFromType("DeclaringType", methodInfo.DeclaringType),
+                GenerateXmlFromType("ReturnType", methodInfo.ReturnType),
                 new XElement("Parameters", methodInfo.GetParameters().Select(p => GenerateXmlFromParameter(p))),
                 new XElement("GenericArgTypes", methodInfo.IsGenericMethod ? methodInfo.GetGenericArguments().Select(t => GenerateXmlFromTypeCore(t)) : null)));
         }
