@@ -2,9 +2,9 @@
 namespace Velnenor.Common.ExpressionSerializer.Fakes
 {
     /// <summary>Shim type for <see cref="Velnenor.Common.ExpressionSerializer.ExpressionSerializer" />.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCode()]
+    //[global::System.Diagnostics.DebuggerNonUserCode()]
     [global::System.Diagnostics.DebuggerDisplay("Shim of ExpressionSerializer")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer))]
+    //[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer))]
     public partial class ShimExpressionSerializer : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer>
     {
         /// <summary>Shim type for all instances of <see cref="Velnenor.Common.ExpressionSerializer.ExpressionSerializer" />.</summary>

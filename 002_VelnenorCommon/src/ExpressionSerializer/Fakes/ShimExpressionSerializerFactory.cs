@@ -66,7 +66,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
         }
         
         /// <summary>get_Create() のフェイク実装を定義します。</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.Common.ExpressionSerializer> CreateGet
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer> CreateGet
         {
             // The attribute name and the setter string both refer to the Create getter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Create", 24)]
@@ -74,7 +74,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Shims the static getter of Create, so every caller of that property receives the
                 // delegate's ExpressionSerializer.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Velnenor.Common.ExpressionSerializerFactory), "get_Create", typeof(global::Velnenor.Common.ExpressionSerializer), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Velnenor.Common.ExpressionSerializerFactory), "get_Create", typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), new Type[0]);
             }
         }
     }
