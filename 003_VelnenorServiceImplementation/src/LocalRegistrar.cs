@@ -19,9 +19,9 @@ namespace Velnenor.ServiceImplementation {
             var bindingFactory = new BindingFactory {
                 { ClientType.TrackerHost, () => new BindingScheme { ClientType = ClientType.TrackerHost, Scheme = "http", Port = 9100, PathPrefix = "TrackerHost", Binding = new BasicHttpBinding() } },
                 { ClientType.MapReduceHost, () => new BindingScheme { ClientType = ClientType.MapReduceHost, Scheme = "http", Port = 9101, PathPrefix = "MapReduceHost", Binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max } } },
-                { ClientType.Tracker, () => new BindingScheme { ClientType = ClientType.Tracker, Scheme = "net.tcp", Port = 9102, PathPrefix = "Tracker", Binding = new NetTcpBinding(SecurityMode.None) } },
-                { ClientType.TrackerTelemetry, () => new BindingScheme { ClientType = ClientType.TrackerTelemetry, Scheme = "net.tcp", Port = 9103, PathPrefix = "TrackerTelemetry", Binding = new NetTcpBinding(SecurityMode.None) } },
-                { ClientType.TrackerLogging, () => new BindingScheme { ClientType = ClientType.TrackerLogging, Scheme = "net.tcp", Port = 9104, PathPrefix = "TrackerLogging", Binding = new NetTcpBinding(SecurityMode.None) } },
+                { ClientType.Tracker, () => new BindingScheme { ClientType = ClientType.Tracker, Scheme = "http", Port = 9102, PathPrefix = "Tracker", Binding = new BasicHttpBinding() } },
+                { ClientType.TrackerTelemetry, () => new BindingScheme { ClientType = ClientType.TrackerTelemetry, Scheme = "http", Port = 9103, PathPrefix = "TrackerTelemetry", Binding = new BasicHttpBinding() } },
+                { ClientType.TrackerLogging, () => new BindingScheme { ClientType = ClientType.TrackerLogging, Scheme = "http", Port = 9104, PathPrefix = "TrackerLogging", Binding = new BasicHttpBinding() } },
                 { ClientType.Monitor, () => new BindingScheme { ClientType = ClientType.Monitor, Scheme = "net.tcp", Port = 9105, PathPrefix = "Monitor", Binding = new NetTcpBinding(SecurityMode.None) } },
                 { ClientType.Feeder, () => new BindingScheme { ClientType = ClientType.Feeder, Scheme = "net.tcp", Port = 9106, PathPrefix = "Feeder", Binding = new NetTcpBinding(SecurityMode.None) } },
                 { ClientType.Splitter, () => new BindingScheme { ClientType = ClientType.Splitter, Scheme = "net.tcp", Port = 9107, PathPrefix = "Splitter", Binding = new NetTcpBinding(SecurityMode.None) } },
