@@ -37,7 +37,7 @@ namespace Velnenor.ServiceImplementation {
 
             var host = new ServiceHost(instance, baseAddress);
             host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
-            host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
+            host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress).Behaviors.Add(new ExpressionSerializingEndPointBehavior());
             return new Listener {
                 Open = host.Open,
                 Close = host.Close,

@@ -200,9 +200,10 @@ namespace Velnenor.Tests.Tracker {
         }
 
         private T Open<T>(ClientType type, string uri) {
-            var channel = ChannelFactory<T>.CreateChannel(bindings[type]().Binding, new EndpointAddress(uri));
-            opened.Add((ICommunicationObject)channel);
-            return channel;
+            var channels = new ChannelFactory<T>(bindings[type]().Binding, new EndpointAddress(uri));
+            channels.Endpoint.Behaviors.Add(new ExpressionSerializingEndPointBehavior());
+            opened.Add(channels);
+            return channels.CreateChannel();
         }
 
         private void Serve<T>(object instance, ClientType type, string uri) {
