@@ -4,6 +4,7 @@ namespace Velnenor.Tests.Tracker {
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Linq;
+    using System.Net;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.Threading;
@@ -78,7 +79,8 @@ namespace Velnenor.Tests.Tracker {
             firstTracker.Subscribe(first, Guid.NewGuid(), ClientType.Collector, "net.tcp://127.0.0.1:1/c", "k", "v", null);
             trackerHost.EndAGivenJob(first);
             Assert.NotNull(trackerHost.List(info => info.Description == "first job", 0, 10).Single().EndTime);
-            Assert.ThrowsAny<CommunicationException>(() => Open<ITracker>(ClientType.Tracker, "http://127.0.0.1:18401/Tracker/" + first).Unsubscribe(Guid.Empty));
+            var stopped = Record.Exception(() => Open<ITracker>(ClientType.Tracker, "http://127.0.0.1:18401/Tracker/" + first).Unsubscribe(Guid.Empty));
+            Assert.True(stopped is CommunicationException || stopped is WebException, "The ended job's tracker still answers.");
 
             var tracker = Open<ITracker>(ClientType.Tracker, listed.Uri);
             var telemetry = Open<ITrackerTelemetryReceiver>(ClientType.TrackerTelemetry, "http://127.0.0.1:18402/TrackerTelemetry/" + second);
