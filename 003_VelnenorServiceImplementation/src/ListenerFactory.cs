@@ -36,8 +36,8 @@ namespace Velnenor.ServiceImplementation {
             }
 
             var host = new ServiceHost(instance, baseAddress);
-            ServiceHostHelper.ConfigureAsSingleton(host);
-            host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+            host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress).Behaviors.Add(new ExpressionSerializingEndPointBehavior());
             return new Listener {
                 Open = host.Open,
                 Close = host.Close,
