@@ -16,6 +16,7 @@ namespace Velnenor.Tests.Hosting {
     /// Binding schemes, the contract mapper and a host opening its endpoint, as LocalRegistrar
     /// joins them in the container.
     /// </summary>
+    [Collection("ComponentLocator")]
     public class HostingTests : IDisposable {
         public HostingTests() {
             ComponentLocator.Reset();
