@@ -6,6 +6,7 @@ namespace Velnenor.ServiceImplementation.MapReduce {
     using System.Linq;
     using System.Reflection;
     using System.ServiceModel;
+    using Microsoft.Practices.Unity;
     using Velnenor.Abstracts.Common;
     using Velnenor.Abstracts.Tracker.DataContracts;
     using Velnenor.Common;
@@ -71,10 +72,14 @@ namespace Velnenor.ServiceImplementation.MapReduce {
 
         /// <summary>
         /// Loads an uploaded package into a new AppDomain, initializes its client for the given
-        /// tracker and registers it; the client's identifier is the instance's identifier.
+        /// tracker and registers it; the client's identifier is the instance's identifier. A package
+        /// that was never uploaded fails, and the caller gets the fault.
         /// </summary>
         public void Register(Guid packageId, Guid trackerId, string trackerUri) {
             var dll = new FileInfo(GetPackagePath(packageId));
+            if (!dll.Exists) {
+                throw new FileNotFoundException(string.Format("No package {0} was uploaded to {1}.", packageId, HostName), dll.FullName);
+            }
             var arg = new ClientInitializationArgument {
                 ClientId = Guid.NewGuid(),
                 JobId = trackerId,
