@@ -37,7 +37,7 @@ namespace Velnenor.ServiceImplementation.MapReduce {
 
         /// <summary>
         /// Creates a proxy to another contract of the tracker that a tracker proxy reaches, at the
-        /// endpoint of the contract's binding scheme.
+        /// endpoint of the contract's binding scheme, as the container's proxy function for it does.
         /// </summary>
         public static IClient<T> CreateTrackerProxy<T>(Func<IClient<ITracker>> trackerProxyFactory) {
             string trackerUri;
@@ -46,7 +46,7 @@ namespace Velnenor.ServiceImplementation.MapReduce {
             }
             var clientType = ComponentLocator.Unity.Resolve<IClientTypeToEnumMapper>()[typeof(T)];
             var bindingScheme = ComponentLocator.Unity.Resolve<IBindingFactory>()[clientType]();
-            return Wrap<T>(bindingScheme, GetJobEndpointUri(bindingScheme, trackerUri));
+            return ComponentLocator.Unity.Resolve<Func<string, IClient<T>>>()(GetJobEndpointUri(bindingScheme, trackerUri).ToString());
         }
 
         private static Uri GetJobEndpointUri(BindingScheme bindingScheme, string trackerUri) {

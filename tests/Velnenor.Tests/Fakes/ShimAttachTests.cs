@@ -30,7 +30,7 @@ namespace Velnenor.Tests.Fakes {
             // Type arguments for generic shims: simple types first, then the concrete types the Fakes can see.
             var candidates = new Lazy<List<Type>>(() => new[] { typeof(object), typeof(string), typeof(int) }
                 .Concat(fakes.SelectMany(a => a.GetReferencedAssemblies()).Select(Load).Where(a => a != null).Concat(fakes).Distinct()
-                    .SelectMany(TypesOf).Where(t => !t.IsAbstract && !t.IsInterface && !t.IsGenericTypeDefinition)).ToList());
+                    .SelectMany(TypesOf).Select(t => t.IsGenericTypeDefinition ? OverObject(t) : t).Where(t => t != null && !t.IsAbstract && !t.IsInterface)).ToList());
             var shimTypes = fakes.SelectMany(a => a.GetTypes())
                 .Where(t => !t.IsDefined(typeof(CompilerGeneratedAttribute)))
                 .Where(t => typeof(ShimBase).IsAssignableFrom(t) || t.DeclaringType != null && typeof(ShimBase).IsAssignableFrom(t.DeclaringType))
@@ -118,33 +118,63 @@ namespace Velnenor.Tests.Fakes {
             return Expression.Lambda(delegateType, body, parameters).Compile();
         }
 
-        /// <summary>Closes a generic type or method with the first candidate types that satisfy its constraints.</summary>
-        private static T Close<T>(Type[] parameters, Lazy<List<Type>> candidates, Func<Type[], T> make) {
-            var chosen = new Type[parameters.Length];
-            return Choose(0, parameters, chosen, candidates.Value, make) ?? throw new InvalidOperationException("No type arguments satisfy " + string.Join(", ", parameters.Select(p => p.Name)));
+        /// <summary>A generic type definition closed over object, or null when its constraints forbid it.</summary>
+        private static Type OverObject(Type definition) {
+            try {
+                return definition.MakeGenericType(definition.GetGenericArguments().Select(p => typeof(object)).ToArray());
+            } catch (ArgumentException) {
+                return null;
+            }
         }
 
-        private static T Choose<T>(int index, Type[] parameters, Type[] chosen, List<Type> candidates, Func<Type[], T> make) {
-            if (index == parameters.Length) {
+        /// <summary>
+        /// Closes a generic type or method with the first candidate types that satisfy its constraints; the parameters
+        /// that other parameters' constraints name are chosen first, so those constraints are checked as they close.
+        /// </summary>
+        private static T Close<T>(Type[] parameters, Lazy<List<Type>> candidates, Func<Type[], T> make) {
+            var chosen = new Type[parameters.Length];
+            var order = parameters.OrderBy(p => p.GetGenericParameterConstraints().Count(c => c.ContainsGenericParameters)).Select(p => Array.IndexOf(parameters, p)).ToArray();
+            return Choose(0, order, parameters, chosen, candidates.Value, make) ?? throw new InvalidOperationException("No type arguments satisfy " + string.Join(", ", parameters.Select(p => p.Name)));
+        }
+
+        private static T Choose<T>(int index, int[] order, Type[] parameters, Type[] chosen, List<Type> candidates, Func<Type[], T> make) {
+            if (index == order.Length) {
                 try {
                     return make(chosen);
                 } catch (ArgumentException) {
                     return default(T);
                 }
             }
-            foreach (var candidate in candidates.Where(c => Fits(parameters[index], c))) {
-                chosen[index] = candidate;
-                var result = Choose(index + 1, parameters, chosen, candidates, make);
+            foreach (var candidate in candidates.Where(c => Fits(parameters[order[index]], c, parameters, chosen))) {
+                chosen[order[index]] = candidate;
+                var result = Choose(index + 1, order, parameters, chosen, candidates, make);
                 if (result != null) {
                     return result;
                 }
             }
+            chosen[order[index]] = null;
             return default(T);
         }
 
-        private static bool Fits(Type parameter, Type candidate) {
+        /// <summary>A type with the chosen type arguments put in for the parameters; null when they do not fit it.</summary>
+        private static Type Substitute(Type type, Type[] parameters, Type[] chosen) {
+            if (type.IsGenericParameter) {
+                var index = Array.IndexOf(parameters, type);
+                return index >= 0 && chosen[index] != null ? chosen[index] : type;
+            }
+            if (!type.IsGenericType || !type.ContainsGenericParameters) {
+                return type;
+            }
+            try {
+                return type.GetGenericTypeDefinition().MakeGenericType(type.GetGenericArguments().Select(a => Substitute(a, parameters, chosen) ?? a).ToArray());
+            } catch (ArgumentException) {
+                return null;
+            }
+        }
+
+        private static bool Fits(Type parameter, Type candidate, Type[] parameters, Type[] chosen) {
             var attributes = parameter.GenericParameterAttributes;
-            return parameter.GetGenericParameterConstraints().All(c => c.ContainsGenericParameters || c.IsAssignableFrom(candidate))
+            return parameter.GetGenericParameterConstraints().Select(c => Substitute(c, parameters, chosen)).All(c => c != null && (c.ContainsGenericParameters || c.IsAssignableFrom(candidate)))
                 && (!attributes.HasFlag(GenericParameterAttributes.DefaultConstructorConstraint) || candidate.IsValueType || candidate.GetConstructor(Type.EmptyTypes) != null)
                 && (!attributes.HasFlag(GenericParameterAttributes.ReferenceTypeConstraint) || !candidate.IsValueType)
                 && (!attributes.HasFlag(GenericParameterAttributes.NotNullableValueTypeConstraint) || candidate.IsValueType);

@@ -7,18 +7,18 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
     using System;
     
     
-    /// <summary>Shim type for Velnenor.ServiceImplementation.LocalRegistrar </summary>
+    /// <summary>Shim type for Velnenor.ServiceImplementation.MapReduce.LocalRegistrar </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Velnenor.ServiceImplementation.LocalRegistrar))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar))]
     [System.Diagnostics.DebuggerDisplayAttribute("Shim of LocalRegistrar")]
-    public class ShimLocalRegistrar : ShimBase<global::Velnenor.ServiceImplementation.LocalRegistrar> {
+    public class ShimLocalRegistrar : ShimBase<global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar> {
         
         /// <summary>Initializes a new instance</summary>
         public ShimLocalRegistrar() {
         }
         
         /// <summary>Initializes a new instance</summary>
-        public ShimLocalRegistrar(global::Velnenor.ServiceImplementation.LocalRegistrar instance) : 
+        public ShimLocalRegistrar(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar instance) : 
                 base(instance) {
         }
         
@@ -39,7 +39,7 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior {
             set {
                 // Attaching replaces any behavior previously attached to LocalRegistrar.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), value);
             }
         }
         
@@ -53,17 +53,17 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Returns this so Bind can be chained with the setters below.
-            ShimRuntime.Bind<global::Velnenor.ServiceImplementation.LocalRegistrar, ShimLocalRegistrar, IComponentRegistrar>(this, target);
+            ShimRuntime.Bind<global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar, ShimLocalRegistrar, IComponentRegistrar>(this, target);
             return this;
         }
         
         /// <summary>Sets the fake for the instance method. </summary>
-        public static FakesDelegates.Action<global::Velnenor.ServiceImplementation.LocalRegistrar> Constructor {
+        public static FakesDelegates.Action<global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar> Constructor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // A null instance means the replacement covers every LocalRegistrar constructed
                 // while it is set, not one object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), null, ".ctor", typeof(void), System.Type.EmptyTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), null, ".ctor", typeof(void), System.Type.EmptyTypes);
             }
         }
         
@@ -73,7 +73,7 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
             set {
                 // Uncurrify turns the single-argument delegate into one that also takes the
                 // instance; this.Instance limits the detour to the object this shim wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.LocalRegistrar, global::Microsoft.Practices.Unity.IUnityContainer>(value), typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), this.Instance, "Register", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar, global::Microsoft.Practices.Unity.IUnityContainer>(value), typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), this.Instance, "Register", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Practices.Unity.IUnityContainer)});
             }
         }
@@ -84,7 +84,7 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
             set {
                 // Replaces the type initializer, so static fields it would set keep their default
                 // values.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), ".cctor", typeof(void), System.Type.EmptyTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), ".cctor", typeof(void), System.Type.EmptyTypes);
             }
         }
         
@@ -94,7 +94,7 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
             set {
                 // Matched by the exact name "<Register>b__16" and its three parameters; if that
                 // name or signature changes, this setter no longer binds to it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), "<Register>b__16", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), "<Register>b__16", typeof(object), new System.Type[] {
                             typeof(global::Microsoft.Practices.Unity.IUnityContainer),
                             typeof(System.Type),
                             typeof(string)});
@@ -108,12 +108,12 @@ namespace Velnenor.ServiceImplementation.MapReduce.Fakes {
         public static class AllInstances {
             /// <summary>Sets the fake for all instances of the type that are in current Moles context.
             ///  </summary>
-            public static FakesDelegates.Action<global::Velnenor.ServiceImplementation.LocalRegistrar, global::Microsoft.Practices.Unity.IUnityContainer> RegisterIUnityContainer {
+            public static FakesDelegates.Action<global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar, global::Microsoft.Practices.Unity.IUnityContainer> RegisterIUnityContainer {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Register", 20)]
                 set {
                     // The delegate gets the instance explicitly as its first argument, since it is
                     // not tied to one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.LocalRegistrar), null, "Register", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.MapReduce.LocalRegistrar), null, "Register", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Practices.Unity.IUnityContainer)});
                 }
             }
