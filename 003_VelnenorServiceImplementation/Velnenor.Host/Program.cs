@@ -7,6 +7,7 @@ namespace Velnenor.Host {
     using Velnenor.Abstracts.Tracker.DataContracts;
     using Velnenor.Common;
     using Velnenor.ServiceImplementation;
+    using Velnenor.ServiceImplementation.MapReduce;
     using Velnenor.ServiceImplementation.TrackerDefinition.Data;
     using Velnenor.ServiceImplementation.TrackerDefinition.Service;
 
@@ -24,8 +25,11 @@ namespace Velnenor.Host {
                 case "tracker":
                     host = StartTrackerHost(hostName, ConfigurationManager.ConnectionStrings["TrackerEntityContainer"]?.ConnectionString);
                     break;
+                case "mapreduce":
+                    host = StartMapReduceHost(hostName);
+                    break;
                 default:
-                    Console.Error.WriteLine("Usage: Velnenor.Host.exe tracker");
+                    Console.Error.WriteLine("Usage: Velnenor.Host.exe tracker|mapreduce");
                     return 2;
             }
             using (host) {
@@ -54,6 +58,15 @@ namespace Velnenor.Host {
             host.Initialize();
             var scheme = container.Resolve<IBindingFactory>()[ClientType.TrackerHost]();
             Console.WriteLine("Tracker host listening at " + BindingSchemeHelper.GetEndpointUri(scheme, hostName) + "; Ctrl-C or end of input stops it.");
+            return host;
+        }
+
+        /// <summary>
+        /// Starts the map-reduce host of a machine; it listens from its creation on.
+        /// </summary>
+        public static MapReduceHostService StartMapReduceHost(string hostName) {
+            var host = new MapReduceHostService(hostName);
+            Console.WriteLine("Map-reduce host listening at " + host.MapReduceHostUri + "; packages go to " + host.CurrentDirectory.FullName + "; Ctrl-C or end of input stops it.");
             return host;
         }
 
