@@ -11,13 +11,15 @@ namespace Velnenor.Tests.MapReduce {
     using Velnenor.Abstracts.Common;
     using Velnenor.Abstracts.Tracker.DataContracts;
     using Velnenor.Common;
+    using Velnenor.Host;
     using Velnenor.ServiceImplementation;
     using Velnenor.ServiceImplementation.MapReduce;
     using Xunit;
 
     /// <summary>
-    /// The client package job: a package uploaded to a map-reduce host over WCF on 127.0.0.1 is
-    /// loaded into its own AppDomain, initialized and unloaded again.
+    /// The client package job: a package uploaded over WCF on 127.0.0.1 to a map-reduce host, started
+    /// as Velnenor.Host starts it (port 18501), is loaded into its own AppDomain, initialized with the
+    /// host's appSettings and unloaded again.
     /// </summary>
     [Collection("ComponentLocator")]
     public class MapReduceHostServiceTests : IDisposable {
@@ -36,7 +38,7 @@ namespace Velnenor.Tests.MapReduce {
 
         [Fact]
         public void UploadedPackageWritesItsSettingsBesideItselfAndIsUnloadedOnDeregister() {
-            using (var host = new MapReduceHostService("127.0.0.1"))
+            using (var host = Program.StartMapReduceHost("127.0.0.1"))
             using (var channels = new ChannelFactory<IMapReduceHost>(ComponentLocator.Unity.Resolve<IBindingFactory>()[ClientType.MapReduceHost]().Binding, host.MapReduceHostUri)) {
                 Assert.Equal("http://127.0.0.1:18501/MapReduceHost", host.MapReduceHostUri);
                 var proxy = channels.CreateChannel();
