@@ -112,8 +112,7 @@ namespace Velnenor.ServiceImplementation.MapReduce {
             }
             try {
                 instance.Item1.Deregister();
-            }
-            finally {
+            } finally {
                 AppDomain.Unload(instance.Item2);
             }
         }
@@ -125,8 +124,7 @@ namespace Velnenor.ServiceImplementation.MapReduce {
             newDomain = AppDomain.CreateDomain(storeGuid.ToString(), null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             try {
                 proxy = (IClientInstance)newDomain.CreateInstanceFromAndUnwrap(dll.FullName, fullName);
-            }
-            catch {
+            } catch {
                 AppDomain.Unload(newDomain);
                 throw;
             }
