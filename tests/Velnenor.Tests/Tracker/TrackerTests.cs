@@ -202,7 +202,13 @@ namespace Velnenor.Tests.Tracker {
         }
 
         private T Open<T>(ClientType type, string uri) {
-            var channels = new ChannelFactory<T>(bindings[type]().Binding, new EndpointAddress(uri));
+            // Under Mono, an http listener sometimes never reads a request sent on a reused connection.
+            var binding = new CustomBinding(bindings[type]().Binding);
+            var http = binding.Elements.Find<HttpTransportBindingElement>();
+            if (http != null) {
+                http.KeepAliveEnabled = false;
+            }
+            var channels = new ChannelFactory<T>(binding, new EndpointAddress(uri));
             channels.Endpoint.Behaviors.Add(new ExpressionSerializingEndPointBehavior());
             opened.Add(channels);
             return channels.CreateChannel();

@@ -12,19 +12,19 @@ namespace Velnenor.Abstracts.Tracker.ServiceContracts {
         /// <summary>
         /// Tells that a client joined.
         /// </summary>
-        [OperationContract(IsOneWay = true, Name = "NotifyClientJoined")]
+        [OperationContract(Name = "NotifyClientJoined")]
         void Notify(ClientJoinedNotice notice);
 
         /// <summary>
         /// Tells that a client left.
         /// </summary>
-        [OperationContract(IsOneWay = true, Name = "NotifyClientLeft")]
+        [OperationContract(Name = "NotifyClientLeft")]
         void Notify(ClientLeftNotice notice);
 
         /// <summary>
         /// Tells that a key went from one client to the next.
         /// </summary>
-        [OperationContract(IsOneWay = true, Name = "NotifyEmission")]
+        [OperationContract(Name = "NotifyEmission")]
         void Notify(EmissionNotice notice);
 
         #endregion
