@@ -2,6 +2,9 @@ namespace Velnenor.ServiceImplementation {
     using System;
     using System.Linq;
     using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel.Description;
+    using System.ServiceModel.Dispatcher;
     using Microsoft.Practices.Unity;
     using Velnenor.Abstracts.Tracker.DataContracts;
     using Velnenor.Common;
@@ -37,12 +40,67 @@ namespace Velnenor.ServiceImplementation {
 
             var host = new ServiceHost(instance, baseAddress);
             host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
-            host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress).Behaviors.Add(new ExpressionSerializingEndPointBehavior());
+            var endpoint = host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
+            endpoint.Behaviors.Add(new ExpressionSerializingEndPointBehavior());
+            endpoint.Behaviors.Add(new OneAtATimeFormatter(null));
             return new Listener {
-                Open = host.Open,
+                Open = () => {
+                    host.Open();
+                    // Under Mono the first request opens a singleton's InstanceContext, with no lock: a
+                    // request that came with it was lost. The context is opened before any comes.
+                    foreach (var runtime in host.ChannelDispatchers.OfType<ChannelDispatcher>().SelectMany(channel => channel.Endpoints).Select(dispatcher => dispatcher.DispatchRuntime)) {
+                        if (runtime.SingletonInstanceContext != null && runtime.SingletonInstanceContext.State == CommunicationState.Created) {
+                            runtime.SingletonInstanceContext.Open();
+                        }
+                    }
+                },
                 Close = host.Close,
                 Dispose = ((IDisposable)host).Dispose
             };
+        }
+
+        #endregion
+
+        #region Nested types
+
+        /// <summary>
+        /// A formatter that reads requests and writes replies one at a time; as an endpoint behaviour
+        /// it wraps each operation's formatter in one. Mono's formatters fill their serializer cache
+        /// with no lock, so requests read together could break it and be lost.
+        /// </summary>
+        private class OneAtATimeFormatter : IDispatchMessageFormatter, IEndpointBehavior {
+            private readonly IDispatchMessageFormatter formatter;
+
+            internal OneAtATimeFormatter(IDispatchMessageFormatter formatter) {
+                this.formatter = formatter;
+            }
+
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) {
+            }
+
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) {
+            }
+
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) {
+                foreach (var operation in endpointDispatcher.DispatchRuntime.Operations) {
+                    operation.Formatter = new OneAtATimeFormatter(operation.Formatter);
+                }
+            }
+
+            public void Validate(ServiceEndpoint endpoint) {
+            }
+
+            public void DeserializeRequest(Message message, object[] parameters) {
+                lock (this) {
+                    formatter.DeserializeRequest(message, parameters);
+                }
+            }
+
+            public Message SerializeReply(MessageVersion messageVersion, object[] parameters, object result) {
+                lock (this) {
+                    return formatter.SerializeReply(messageVersion, parameters, result);
+                }
+            }
         }
 
         #endregion

@@ -20,8 +20,8 @@ namespace Velnenor.Tests.MapReduce {
 
     /// <summary>
     /// Envelope-wrapped pipeline clients, as a caller writes them, against the real tracker on
-    /// 127.0.0.1 (ports 18510-18515): they subscribe, pass a key on, keep telling the tracker they
-    /// are alive and leave.
+    /// 127.0.0.1 (ports 18510-18515): they subscribe, pass on keys that come together, keep telling the
+    /// tracker they are alive and leave.
     /// </summary>
     [Collection("ComponentLocator")]
     public class MapReduceClientEnvelopeTests : IDisposable {
@@ -67,11 +67,17 @@ namespace Velnenor.Tests.MapReduce {
             var subscribed = filterActivity();
             Func<IClient<ITracker>> tracker = () => ComponentLocator.Unity.Resolve<Func<string, IClient<ITracker>>>()(trackerUri);
 
-            using (var proxy = MapReduceProxyFactory<IFilter<string, int>, string, int>.CreateMapReduceProxy(tracker, "word")) {
-                proxy.Proxy.Handle("word", 21);
+            var keys = new[] { "word", "other" };
+            var proxies = keys.Select(key => MapReduceProxyFactory<IFilter<string, int>, string, int>.CreateMapReduceProxy(tracker, key)).ToArray();
+            for (var i = 0; i < keys.Length; i++) {
+                proxies[i].Proxy.Handle(keys[i], 21);
             }
-            Assert.True(Collector.Received.TryTake(out var received, TimeSpan.FromSeconds(30)));
-            Assert.Equal(new KeyValuePair<string, int>("word!", 42), received);
+            Array.ForEach(proxies, proxy => proxy.Dispose());
+            var received = new List<KeyValuePair<string, int>>();
+            while (received.Count < 2 && Collector.Received.TryTake(out var pair, TimeSpan.FromSeconds(30))) {
+                received.Add(pair);
+            }
+            Assert.Equal(new[] { new KeyValuePair<string, int>("other!", 42), new KeyValuePair<string, int>("word!", 42) }, received.OrderBy(pair => pair.Key, StringComparer.Ordinal));
 
             Assert.True(SpinWait.SpinUntil(() => filterActivity() > subscribed, Constant.IsAliveInterval + TimeSpan.FromSeconds(10)));
 
