@@ -42,14 +42,14 @@ namespace Velnenor.ServiceImplementation {
             host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
             var endpoint = host.AddServiceEndpoint(contract, bindingScheme.Binding, endpointAddress);
             endpoint.Behaviors.Add(new ExpressionSerializingEndPointBehavior());
-            endpoint.Behaviors.Add(new OneAtATimeFormatter(null));
+            endpoint.Behaviors.Add(new OneAtATimeBehavior());
             return new Listener {
                 Open = () => {
                     host.Open();
                     // Under Mono the first request opens a singleton's InstanceContext, with no lock: a
                     // request that came with it was lost. The context is opened before any comes.
                     foreach (var runtime in host.ChannelDispatchers.OfType<ChannelDispatcher>().SelectMany(channel => channel.Endpoints).Select(dispatcher => dispatcher.DispatchRuntime)) {
-                        if (runtime.SingletonInstanceContext != null && runtime.SingletonInstanceContext.State == CommunicationState.Created) {
+                        if (runtime.SingletonInstanceContext.State == CommunicationState.Created) {
                             runtime.SingletonInstanceContext.Open();
                         }
                     }
@@ -64,17 +64,11 @@ namespace Velnenor.ServiceImplementation {
         #region Nested types
 
         /// <summary>
-        /// A formatter that reads requests and writes replies one at a time; as an endpoint behaviour
-        /// it wraps each operation's formatter in one. Mono's formatters fill their serializer cache
-        /// with no lock, so requests read together could break it and be lost.
+        /// Wraps each operation's formatter of an endpoint in a <see cref="OneAtATimeFormatter"/>:
+        /// Mono's formatters fill their serializer cache with no lock, so requests read together could
+        /// break it and be lost.
         /// </summary>
-        private class OneAtATimeFormatter : IDispatchMessageFormatter, IEndpointBehavior {
-            private readonly IDispatchMessageFormatter formatter;
-
-            internal OneAtATimeFormatter(IDispatchMessageFormatter formatter) {
-                this.formatter = formatter;
-            }
-
+        private class OneAtATimeBehavior : IEndpointBehavior {
             public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) {
             }
 
@@ -88,6 +82,17 @@ namespace Velnenor.ServiceImplementation {
             }
 
             public void Validate(ServiceEndpoint endpoint) {
+            }
+        }
+
+        /// <summary>
+        /// A formatter that reads requests and writes replies one at a time.
+        /// </summary>
+        private class OneAtATimeFormatter : IDispatchMessageFormatter {
+            private readonly IDispatchMessageFormatter formatter;
+
+            internal OneAtATimeFormatter(IDispatchMessageFormatter formatter) {
+                this.formatter = formatter;
             }
 
             public void DeserializeRequest(Message message, object[] parameters) {
