@@ -17,7 +17,7 @@ namespace Velnenor.Tests.MapReduce {
     using Xunit;
 
     /// <summary>
-    /// The client package job: a package uploaded over WCF on 127.0.0.1 to a map-reduce host, started
+    /// A client package uploaded over WCF on 127.0.0.1 to a map-reduce host, started
     /// as Velnenor.Host starts it (port 18501), is loaded into its own AppDomain, initialized with the
     /// host's appSettings and unloaded again.
     /// </summary>
