@@ -15,10 +15,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
     [DebuggerDisplay("Shim of Job")]
     [ShimClass(typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job))]
     [DebuggerNonUserCode]
-    public class @ShimJob : ShimBase<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job> {
+    public class ShimJob : ShimBase<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job> {
         /// <summary>
         ///Initializes a new shim for the given instance.</summary>
-        public @ShimJob(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job instance) : 
+        public ShimJob(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job instance) : 
                 base(instance) {
         }
         
@@ -51,7 +51,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
         
         /// <summary>
         ///Binds the shim to the specified instance.</summary>
-        public @ShimJob Bind(global::System.ComponentModel.INotifyPropertyChanged target) {
+        public ShimJob Bind(global::System.ComponentModel.INotifyPropertyChanged target) {
             // The null check comes before binding, so an ArgumentNullException is thrown and
             // nothing is registered when target is null.
             if ((target == null)) {
@@ -62,7 +62,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
             ShimRuntime.Bind<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job, ShimJob, global::System.ComponentModel.INotifyPropertyChanged>(this, target);
             return this;
         }
-        public @ShimJob Bind(global::System.ComponentModel.INotifyPropertyChanging target) {
+        public ShimJob Bind(global::System.ComponentModel.INotifyPropertyChanging target) {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -71,7 +71,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
             ShimRuntime.Bind<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job, ShimJob, global::System.ComponentModel.INotifyPropertyChanging>(this, target);
             return this;
         }
-        public @ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithChangeTracker target) {
+        public ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithChangeTracker target) {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -80,7 +80,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
             ShimRuntime.Bind<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job, ShimJob, global::System.Data.Objects.DataClasses.IEntityWithChangeTracker>(this, target);
             return this;
         }
-        public @ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithKey target) {
+        public ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithKey target) {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -88,7 +88,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes {
             ShimRuntime.Bind<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job, ShimJob, global::System.Data.Objects.DataClasses.IEntityWithKey>(this, target);
             return this;
         }
-        public @ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithRelationships target) {
+        public ShimJob Bind(global::System.Data.Objects.DataClasses.IEntityWithRelationships target) {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
