@@ -101,10 +101,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("AfterCall", 20)]
                 set
                 {
-                    var del  = value;
                     // A null instance registers the delegate for every inspector instance, and the
                     // delegate gets the receiving instance as its first argument.
-                    ShimRuntime.SetShimPublicInstance(del, typeof(ClientSerializingParameterInspector), null, "AfterCall", typeof(void), new Type[] { typeof(String), typeof(Object[]), typeof(Object), typeof(Object) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ClientSerializingParameterInspector), null, "AfterCall", typeof(void), new Type[] { typeof(String), typeof(Object[]), typeof(Object), typeof(Object) });
                 }
             }
             
@@ -113,10 +112,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("BeforeCall", 20)]
                 set
                 {
-                    var del = value;
                     // The null instance target applies this BeforeCall replacement to all
                     // instances, not to a single one.
-                    ShimRuntime.SetShimPublicInstance(del, typeof(ClientSerializingParameterInspector), null, "BeforeCall", typeof(Object), new Type[] { typeof(String), typeof(Object[]) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ClientSerializingParameterInspector), null, "BeforeCall", typeof(Object), new Type[] { typeof(String), typeof(Object[]) });
                 }
             }
         }

@@ -49,12 +49,11 @@ namespace Velnenor.Common.Fakes
         {
             // The closed generic argument is the key for this shim, so a directive set for one T
             // does not affect calls to Wrap with any other T.
-            var wrapOf1m0Test = typeof(T);
             // The method name "Wrap", the generic arguments, the return type IClient<T> and the
             // parameter types must all match the real signature exactly. If any of them differs,
             // the shim never attaches.
             global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicStatic(
-                shim, typeof(global::Velnenor.Common.ClientWrapperFactory), "Wrap", new[] { wrapOf1m0Test }, typeof(global::Velnenor.Common.IClient<T>), new[] { wrapOf1m0Test });
+                shim, typeof(global::Velnenor.Common.ClientWrapperFactory), "Wrap", new[] { typeof(T) }, typeof(global::Velnenor.Common.IClient<T>), new[] { typeof(T) });
         }
         
         /// <summary>Shim type for <see cref="ClientWrapperFactory.Client{T}"/></summary>
@@ -146,17 +145,15 @@ namespace Velnenor.Common.Fakes
                     // The delegate receives the object being constructed plus the T argument. It
                     // runs in place of the real constructor body, so fields that constructor would
                     // set stay at their defaults unless the delegate sets them.
-                    var bootstrap = value;
                     // The single parameter type T selects the one-argument constructor. A
                     // different T closes over a different constructor signature.
-                    var constructorT0Test = typeof(T);
                     // A null instance makes this apply to every construction of Client<T>, not
                     // just one object. The NonPublic variant is used because this constructor is
                     // not public.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        bootstrap, typeof(global::Velnenor.Common.ClientWrapperFactory.Client<T>), null, ".ctor",
+                        value, typeof(global::Velnenor.Common.ClientWrapperFactory.Client<T>), null, ".ctor",
                         typeof(void),
-                        new[] { constructorT0Test });
+                        new[] { typeof(T) });
                 }
             }
             /// <summary>Shim directive for <see cref="ClientWrapperFactory.Client{T}.Dispose()"/></summary>

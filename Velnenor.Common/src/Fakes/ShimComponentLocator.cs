@@ -94,14 +94,12 @@ namespace Velnenor.Common.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__1", 40)]
             set
             {
-                var bootstrap = value;
-                var _cctorb__1FileInfoTest = typeof(global::System.IO.FileInfo);
                 // The match uses the FileInfo parameter and the Type[] return type. The delegate
                 // decides which types are reported for each file.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(
-                    bootstrap, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__1",
+                    value, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__1",
                     typeof(global::System.Type).MakeArrayType(),
-                    new[] { _cctorb__1FileInfoTest });
+                    new[] { typeof(global::System.IO.FileInfo) });
             }
         }
         /// <summary>Shim directive for the second lambda of the static constructor of <see cref="ComponentLocator"/></summary>
@@ -110,14 +108,12 @@ namespace Velnenor.Common.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__2", 40)]
             set
             {
-                var bootstrap = value;
-                var _cctorb__2TypeArrayTest = typeof(global::System.Type).MakeArrayType();
                 // This maps each Type[] to an IEnumerable<Type>. Returning an empty sequence is a
                 // valid way to contribute no types.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(
-                    bootstrap, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__2",
+                    value, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__2",
                     typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>),
-                    new[] { _cctorb__2TypeArrayTest });
+                    new[] { typeof(global::System.Type).MakeArrayType() });
             }
         }
         /// <summary>Shim directive for the third lambda of the static constructor of <see cref="ComponentLocator"/></summary>
@@ -126,14 +122,12 @@ namespace Velnenor.Common.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__3", 40)]
             set
             {
-                var bootstrap = value;
-                var _cctorb__3TypeTest = typeof(global::System.Type);
                 // This predicate is evaluated once for each Type. Returning false excludes that
                 // type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(
-                    bootstrap, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__3",
+                    value, typeof(global::Velnenor.Common.ComponentLocator), "<.cctor>b__3",
                     typeof(bool),
-                    new[] { _cctorb__3TypeTest });
+                    new[] { typeof(global::System.Type) });
             }
         }
     }

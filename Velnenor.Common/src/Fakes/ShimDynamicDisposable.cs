@@ -61,13 +61,11 @@ namespace Velnenor.Common.Fakes
             {
                 // The delegate runs instead of the constructor body, so the Action passed in is
                 // not stored unless the delegate stores it.
-                var bootstrap = value;
-                var constructorActionTest = typeof(global::System.Action);
                 // The NonPublic variant is used because this constructor is not public.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    bootstrap, typeof(global::Velnenor.Common.DynamicDisposable), null, ".ctor",
+                    value, typeof(global::Velnenor.Common.DynamicDisposable), null, ".ctor",
                     typeof(void),
-                    new[] { constructorActionTest });
+                    new[] { typeof(global::System.Action) });
             }
         }
         /// <summary>Shim directive for <see cref="DynamicDisposable.CreateFrom(System.Action)"/></summary>
@@ -78,13 +76,11 @@ namespace Velnenor.Common.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateFrom", 24)]
             set
             {
-                var bootstrap = value;
-                var createFromActionTest = typeof(global::System.Action);
                 // The match uses the single Action parameter and the IDisposable return type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(
-                    bootstrap, typeof(global::Velnenor.Common.DynamicDisposable), "CreateFrom",
+                    value, typeof(global::Velnenor.Common.DynamicDisposable), "CreateFrom",
                     typeof(global::System.IDisposable),
-                    new[] { createFromActionTest });
+                    new[] { typeof(global::System.Action) });
             }
         }
         /// <summary>Shim directive for <see cref="global::System.IDisposable.Dispose()"/></summary>

@@ -53,13 +53,11 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("AddBindingParameters", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingEndPointBehavior, System.ServiceModel.Description.ServiceEndpoint, System.ServiceModel.Channels.BindingParameterCollection> ab;
-                    ab = value;
                     // A null instance argument registers the detour for every instance of the
                     // type. The method is matched by its name, its void return and the exact
                     // parameter types listed. If the signature of AddBindingParameters changes,
                     // this lookup no longer describes the target method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "AddBindingParameters", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Channels.BindingParameterCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "AddBindingParameters", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Channels.BindingParameterCollection));
                 }
             }
             
@@ -72,11 +70,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("ApplyClientBehavior", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingEndPointBehavior, System.ServiceModel.Description.ServiceEndpoint, System.ServiceModel.Dispatcher.ClientRuntime> ab;
-                    ab = value;
                     // The same all-instance registration as AddBindingParameters, matched on the
                     // ServiceEndpoint and ClientRuntime parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "ApplyClientBehavior", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Dispatcher.ClientRuntime));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "ApplyClientBehavior", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Dispatcher.ClientRuntime));
                 }
             }
             
@@ -89,11 +85,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("ApplyDispatchBehavior", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingEndPointBehavior, System.ServiceModel.Description.ServiceEndpoint, System.ServiceModel.Dispatcher.EndpointDispatcher> ab;
-                    ab = value;
                     // All-instance registration for ApplyDispatchBehavior, matched on the
                     // ServiceEndpoint and EndpointDispatcher parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "ApplyDispatchBehavior", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Dispatcher.EndpointDispatcher));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "ApplyDispatchBehavior", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint), typeof(System.ServiceModel.Dispatcher.EndpointDispatcher));
                 }
             }
             
@@ -106,12 +100,10 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("Validate", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingEndPointBehavior, System.ServiceModel.Description.ServiceEndpoint> ab;
-                    ab = value;
                     // All-instance registration for Validate. It is matched on a single
                     // ServiceEndpoint parameter, so an overload with other parameters is not
                     // affected.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "Validate", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, "Validate", typeof(void), typeof(System.ServiceModel.Description.ServiceEndpoint));
                 }
             }
         }
@@ -182,13 +174,11 @@ namespace Velnenor.Common.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingEndPointBehavior> ab;
-                ab = value;
                 // An empty parameter-type array picks the parameterless constructor only. The
                 // action receives the object under construction, and it runs in place of the
                 // constructor's own body. The setter is static because no instance exists yet to
                 // scope it to.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingEndPointBehavior), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         

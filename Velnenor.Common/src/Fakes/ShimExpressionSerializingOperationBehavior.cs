@@ -53,13 +53,11 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("AddBindingParameters", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingOperationBehavior, System.ServiceModel.Description.OperationDescription, System.ServiceModel.Channels.BindingParameterCollection> ab;
-                    ab = value;
                     // A null instance applies the detour to every
                     // ExpressionSerializingOperationBehavior. The match is by name, void return
                     // and the OperationDescription and BindingParameterCollection parameter types
                     // in that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "AddBindingParameters", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Channels.BindingParameterCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "AddBindingParameters", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Channels.BindingParameterCollection));
                 }
             }
             
@@ -72,11 +70,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("ApplyClientBehavior", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingOperationBehavior, System.ServiceModel.Description.OperationDescription, System.ServiceModel.Dispatcher.ClientOperation> ab;
-                    ab = value;
                     // All-instance registration for ApplyClientBehavior, matched on the
                     // OperationDescription and ClientOperation parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "ApplyClientBehavior", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Dispatcher.ClientOperation));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "ApplyClientBehavior", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Dispatcher.ClientOperation));
                 }
             }
             
@@ -89,11 +85,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("ApplyDispatchBehavior", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingOperationBehavior, System.ServiceModel.Description.OperationDescription, System.ServiceModel.Dispatcher.DispatchOperation> ab;
-                    ab = value;
                     // All-instance registration for ApplyDispatchBehavior, matched on the
                     // OperationDescription and DispatchOperation parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "ApplyDispatchBehavior", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Dispatcher.DispatchOperation));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "ApplyDispatchBehavior", typeof(void), typeof(System.ServiceModel.Description.OperationDescription), typeof(System.ServiceModel.Dispatcher.DispatchOperation));
                 }
             }
             
@@ -106,11 +100,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethod("Validate", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingOperationBehavior, System.ServiceModel.Description.OperationDescription> ab;
-                    ab = value;
                     // All-instance registration for Validate, matched on the single
                     // OperationDescription parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "Validate", typeof(void), typeof(System.ServiceModel.Description.OperationDescription));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, "Validate", typeof(void), typeof(System.ServiceModel.Description.OperationDescription));
                 }
             }
         }
@@ -179,12 +171,10 @@ namespace Velnenor.Common.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Velnenor.Common.ExpressionSerializingOperationBehavior> ab;
-                ab = value;
                 // An empty type array selects only the parameterless constructor. The action gets
                 // the new object and runs instead of the constructor's body. It has to be static,
                 // since no instance exists to scope it to.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ab, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Velnenor.Common.ExpressionSerializingOperationBehavior), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         

@@ -174,10 +174,9 @@ namespace Velnenor.Common.Fakes
             {
                 // Static methods have no receiver, so the delegate is used as given, with no
                 // Uncurrify step.
-                var action = value;
                 // The non-public static entry point is used because the target is not public; the
                 // instance registration call would not match it.
-                ShimRuntime.SetShimNonPublicStatic(action, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), "ReplaceDataContractSerializerOperationBehavior", typeof(void), new Type[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), "ReplaceDataContractSerializerOperationBehavior", typeof(void), new Type[]
                 {
                     typeof(global::System.ServiceModel.Description.OperationDescription)
                 });
@@ -218,10 +217,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethodAttribute("AddBindingParameters", 20)]
                 set
                 {
-                    var action = value;
                     // A null instance argument is what widens the detour from one object to all
                     // instances.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "AddBindingParameters", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "AddBindingParameters", typeof(void), new Type[]
                     {
                         typeof(global::System.ServiceModel.Description.OperationDescription),
                         typeof(global::System.ServiceModel.Channels.BindingParameterCollection)
@@ -237,10 +235,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethodAttribute("ApplyClientBehavior", 20)]
                 set
                 {
-                    var action = value;
                     // The delegate already carries the receiver, so it is registered without
                     // conversion.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "ApplyClientBehavior", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "ApplyClientBehavior", typeof(void), new Type[]
                     {
                         typeof(global::System.ServiceModel.Description.OperationDescription),
                         typeof(global::System.ServiceModel.Dispatcher.ClientOperation)
@@ -256,9 +253,8 @@ namespace Velnenor.Common.Fakes
                 [ShimMethodAttribute("ApplyDispatchBehavior", 20)]
                 set
                 {
-                    var action = value;
                     // As above, the null instance applies this delegate to all instances.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "ApplyDispatchBehavior", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "ApplyDispatchBehavior", typeof(void), new Type[]
                     {
                         typeof(global::System.ServiceModel.Description.OperationDescription),
                         typeof(global::System.ServiceModel.Dispatcher.DispatchOperation)
@@ -274,10 +270,9 @@ namespace Velnenor.Common.Fakes
                 [ShimMethodAttribute("Validate", 20)]
                 set
                 {
-                    var action = value;
                     // The parameter list must match Validate's real signature for the detour to
                     // attach.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "Validate", typeof(void), new Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Common.UseNetDataContractSerializerAttribute), null, "Validate", typeof(void), new Type[]
                     {
                         typeof(global::System.ServiceModel.Description.OperationDescription)
                     });

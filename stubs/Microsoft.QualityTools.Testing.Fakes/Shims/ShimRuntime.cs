@@ -62,7 +62,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims {
         private static void SetShim(Delegate shim, MethodBase method, object instance) {
             var context = ShimsContext.Current();
             var withInstance = !method.IsStatic;
-            context.SetDetour(method, instance, shim == null ? null : (Func<object, object[], object>)((self, args) => Call(shim, withInstance, self, args)));
+            context.SetDetour(method, instance, shim == null ? null : (self, args) => Call(shim, withInstance, self, args));
         }
 
         /// <summary>Calls the shim with the instance first (for instance members) and copies back ref and out values.</summary>

@@ -53,7 +53,6 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("CanBeEvaluatedLocally", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Linq.Expressions.Expression, bool> f0 = value;
                 global::System.Type type = typeof(global::Velnenor.Common.ExpressionSerializer.Evaluator);
                 string name = "CanBeEvaluatedLocally";
                 global::System.Type returnType = typeof(bool);
@@ -65,7 +64,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // The lookup uses the non-public static binding, which must agree with the flags
                 // on the ShimMethod attribute above. If the method's visibility changes, this
                 // lookup no longer finds it.
-                ShimRuntime.SetShimNonPublicStatic(f0, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicStatic(value, type, name, returnType, parameterTypes);
             }
         }
         #endregion
@@ -78,7 +77,6 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("PartialEval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Linq.Expressions.Expression, global::System.Linq.Expressions.Expression> f0 = value;
                 global::System.Type type = typeof(global::Velnenor.Common.ExpressionSerializer.Evaluator);
                 string name = "PartialEval";
                 global::System.Type returnType = typeof(global::System.Linq.Expressions.Expression);
@@ -89,7 +87,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // PartialEval is shimmed with the public static binding, while
                 // CanBeEvaluatedLocally is non-public. Each setter must use the helper for its own
                 // method's visibility.
-                ShimRuntime.SetShimPublicStatic(f0, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicStatic(value, type, name, returnType, parameterTypes);
             }
         }
         
@@ -99,7 +97,6 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("PartialEval", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Linq.Expressions.Expression, global::System.Func<global::System.Linq.Expressions.Expression, bool>, global::System.Linq.Expressions.Expression> f0 = value;
                 global::System.Type type = typeof(global::Velnenor.Common.ExpressionSerializer.Evaluator);
                 string name = "PartialEval";
                 global::System.Type returnType = typeof(global::System.Linq.Expressions.Expression);
@@ -111,7 +108,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // Shimming one PartialEval overload leaves the other untouched. A test that stubs
                 // only one overload still reaches the other, which then follows the type's
                 // behavior.
-                ShimRuntime.SetShimPublicStatic(f0, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicStatic(value, type, name, returnType, parameterTypes);
             }
         }
         #endregion

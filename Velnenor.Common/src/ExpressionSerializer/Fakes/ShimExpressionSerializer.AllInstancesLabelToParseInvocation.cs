@@ -19,12 +19,6 @@ global::System.Xml.Linq.XElement
                 set {
                     // The delegate takes the instance being called as its first argument, so a
                     // test can tell apart calls made on different serializer objects.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.LabelExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
 
                     // The lookup matches the method by parameter types as well as by name. This
                     // list must match the declared parameter types exactly, and must not use base
@@ -36,7 +30,7 @@ global::System.Xml.Linq.XElement
                     // The name, the return type and the parameter types together identify one
                     // non-public instance method. If the method is renamed or its signature
                     // changes, this call will no longer find it.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LabelExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LabelExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -48,20 +42,13 @@ global::System.Xml.Linq.XElement
 > LambdaExpressionToXElementLambdaExpression {
                 [ShimMethod("LambdaExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.LambdaExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.LambdaExpression)
                     };
 
                     // The same rules apply here: the name, XElement as the return type and
                     // LambdaExpression as the only parameter must all match the declared method.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LambdaExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LambdaExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -73,18 +60,11 @@ global::System.Xml.Linq.XElement
 > ListInitExpressionToXElementListInitExpression {
                 [ShimMethod("ListInitExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.ListInitExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.ListInitExpression)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ListInitExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ListInitExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -96,20 +76,13 @@ global::System.Xml.Linq.XElement
 > LoopExpressionToXElementLoopExpression {
                 [ShimMethod("LoopExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.LoopExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.LoopExpression)
                     };
 
                     // Assigning again replaces the shim set before it for all instances of
                     // ExpressionSerializer.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LoopExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"LoopExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -121,18 +94,11 @@ global::System.Xml.Linq.XElement
 > MemberExpressionToXElementMemberExpression {
                 [ShimMethod("MemberExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.MemberExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.MemberExpression)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MemberExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MemberExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -144,18 +110,11 @@ global::System.Xml.Linq.XElement
 > MemberInitExpressionToXElementMemberInitExpression {
                 [ShimMethod("MemberInitExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.MemberInitExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.MemberInitExpression)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MemberInitExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MemberInitExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -167,13 +126,6 @@ global::System.Xml.Linq.XElement
 > MethodCallExpressionToXElementMethodCallExpression {
                 [ShimMethod("MethodCallExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.MethodCallExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.MethodCallExpression)
                     };
@@ -181,7 +133,7 @@ global::System.Xml.Linq.XElement
                     // When a test detours MethodCallExpressionToXElement, the test's delegate runs
                     // in place of the real method. The XElement it returns is what the caller of
                     // the method receives.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MethodCallExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"MethodCallExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -193,18 +145,11 @@ global::System.Xml.Linq.XElement
 > NewArrayExpressionToXElementNewArrayExpression {
                 [ShimMethod("NewArrayExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.NewArrayExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.NewArrayExpression)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"NewArrayExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"NewArrayExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -216,18 +161,11 @@ global::System.Xml.Linq.XElement
 > NewExpressionToXElementNewExpression {
                 [ShimMethod("NewExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.NewExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.NewExpression)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"NewExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"NewExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -239,20 +177,13 @@ global::System.Xml.Linq.XElement
 > ParameterExpressionToXElementParameterExpression {
                 [ShimMethod("ParameterExpressionToXElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.ParameterExpression, 
-global::System.Xml.Linq.XElement
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Linq.Expressions.ParameterExpression)
                     };
 
                     // The delegate's second argument is the ParameterExpression passed to the
                     // original call.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParameterExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParameterExpressionToXElement", typeof(global::System.Xml.Linq.XElement), parameterTypes);
                 }
             }
 
@@ -264,20 +195,13 @@ global::System.Type
 > ParseAnonymousTypeFromXmlCoreXElement {
                 [ShimMethod("ParseAnonymousTypeFromXmlCore", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Type
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The return type here is Type and not Expression. It must match the declared
                     // return type, or the method will not be found.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseAnonymousTypeFromXmlCore", typeof(global::System.Type), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseAnonymousTypeFromXmlCore", typeof(global::System.Type), parameterTypes);
                 }
             }
 
@@ -293,12 +217,6 @@ global::System.Linq.Expressions.Expression
                 set {
                     // The first type argument is the instance the call was made on. The next two
                     // are the ref parameters, in the same order as in the method.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Linq.Expressions.Expression, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
 
                     // Both entries use MakeByRefType because a ref parameter has a different type
                     // from the plain Expression type. Without it the lookup would look for an
@@ -312,7 +230,7 @@ global::System.Linq.Expressions.Expression
                     // new expressions to either argument and the caller of the original method
                     // sees the reassigned values. The void return type must be passed as
                     // typeof(void) for the lookup to match.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBinaryExpressionConvert", typeof(void), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBinaryExpressionConvert", typeof(void), parameterTypes);
                 }
             }
 
@@ -326,20 +244,13 @@ global::System.Linq.Expressions.Expression
                 // letter s, or no method will be found.
                 [ShimMethod("ParseBinaryExpresssionFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The name string is given exactly as spelled in the method. Changing it here
                     // alone would stop the lookup from matching.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBinaryExpresssionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBinaryExpresssionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
 
@@ -351,20 +262,13 @@ global::System.Linq.Expressions.MemberBinding
 > ParseBindingFromXmlXElement {
                 [ShimMethod("ParseBindingFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.MemberBinding
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The return type is MemberBinding, and that is part of how the method is
                     // matched.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBindingFromXml", typeof(global::System.Linq.Expressions.MemberBinding), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBindingFromXml", typeof(global::System.Linq.Expressions.MemberBinding), parameterTypes);
                 }
             }
 
@@ -377,14 +281,6 @@ global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.M
 > ParseBindingListFromXmlXElementString {
                 [ShimMethod("ParseBindingListFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-string, 
-global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.MemberBinding>
->
-                        del = value;
-
                     // There are two parameters, so the string must be listed as well. Listing only
                     // the element would look for an overload that takes one argument.
                     global::System.Type[] parameterTypes = new global::System.Type[] {
@@ -395,7 +291,7 @@ global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.M
                     // The return type is given as the closed generic interface, IEnumerable of
                     // MemberBinding. It must be the declared type exactly and not the type of any
                     // concrete sequence.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBindingListFromXml", typeof(global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.MemberBinding>), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseBindingListFromXml", typeof(global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.MemberBinding>), parameterTypes);
                 }
             }
 
@@ -407,18 +303,11 @@ global::System.Linq.Expressions.Expression
 > ParseConditionalExpressionFromXmlXElement {
                 [ShimMethod("ParseConditionalExpressionFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConditionalExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConditionalExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
 
@@ -430,18 +319,11 @@ global::System.Linq.Expressions.Expression
 > ParseConstantExpressionFromXmlXElement {
                 [ShimMethod("ParseConstantExpressionFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
 
@@ -484,15 +366,6 @@ object
 > ParseConstantFromAttributeXElementStringType {
                 [ShimMethod("ParseConstantFromAttribute", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-string, 
-global::System.Type, 
-object
->
-                        del = value;
-
                     // The order here must match the declared signature: element, string, then
                     // Type. A different order would not match this overload.
                     global::System.Type[] parameterTypes = new global::System.Type[] {
@@ -503,7 +376,7 @@ object
 
                     // The two ParseConstantFromAttribute overloads share a name, so the lookup
                     // tells them apart by parameter types. This one has the extra Type parameter.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantFromAttribute", typeof(object), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantFromAttribute", typeof(object), parameterTypes);
                 }
             }
 
@@ -517,15 +390,6 @@ object
 > ParseConstantFromElementXElementStringType {
                 [ShimMethod("ParseConstantFromElement", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-string, 
-global::System.Type, 
-object
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement), 
                             typeof(string), 
@@ -535,7 +399,7 @@ object
                     // This has the same shape as the ParseConstantFromAttribute overload that
                     // takes a Type, but it applies to ParseConstantFromElement. The two shims are
                     // registered independently.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantFromElement", typeof(object), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstantFromElement", typeof(object), parameterTypes);
                 }
             }
 
@@ -547,20 +411,13 @@ global::System.Reflection.ConstructorInfo
 > ParseConstructorInfoFromXmlXElement {
                 [ShimMethod("ParseConstructorInfoFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Reflection.ConstructorInfo
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The return type is ConstructorInfo, and that is part of how the method is
                     // matched.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstructorInfoFromXml", typeof(global::System.Reflection.ConstructorInfo), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseConstructorInfoFromXml", typeof(global::System.Reflection.ConstructorInfo), parameterTypes);
                 }
             }
 
@@ -572,20 +429,13 @@ global::System.Linq.Expressions.ElementInit
 > ParseElementInitFromXmlXElement {
                 [ShimMethod("ParseElementInitFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.ElementInit
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The return type is ElementInit, and that is part of how the method is
                     // matched.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseElementInitFromXml", typeof(global::System.Linq.Expressions.ElementInit), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseElementInitFromXml", typeof(global::System.Linq.Expressions.ElementInit), parameterTypes);
                 }
             }
 
@@ -598,14 +448,6 @@ global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.E
 > ParseElementInitListFromXmlXElementString {
                 [ShimMethod("ParseElementInitListFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-string, 
-global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.ElementInit>
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement), 
                             typeof(string)
@@ -613,7 +455,7 @@ global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.E
 
                     // The same rule holds as for ParseBindingListFromXml: the declared return type
                     // must be IEnumerable of ElementInit.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseElementInitListFromXml", typeof(global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.ElementInit>), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseElementInitListFromXml", typeof(global::System.Collections.Generic.IEnumerable<global::System.Linq.Expressions.ElementInit>), parameterTypes);
                 }
             }
 
@@ -627,18 +469,11 @@ global::System.Linq.Expressions.Expression
                 // with separate shims. Shimming one leaves the other running its real code.
                 [ShimMethod("ParseExpressionFromXmlNonNull", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseExpressionFromXmlNonNull", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseExpressionFromXmlNonNull", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
 
@@ -650,20 +485,13 @@ global::System.Linq.Expressions.Expression
 > ParseExpressionFromXmlXElement {
                 [ShimMethod("ParseExpressionFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // This replaces only ParseExpressionFromXml. The NonNull variant is registered
                     // through its own property.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
 
@@ -702,20 +530,13 @@ global::System.Reflection.MemberInfo
 > ParseFieldInfoFromXmlXElement {
                 [ShimMethod("ParseFieldInfoFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Reflection.MemberInfo
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The declared return type is MemberInfo and not FieldInfo, so MemberInfo is
                     // what the lookup must be given.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseFieldInfoFromXml", typeof(global::System.Reflection.MemberInfo), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseFieldInfoFromXml", typeof(global::System.Reflection.MemberInfo), parameterTypes);
                 }
             }
 
@@ -727,20 +548,13 @@ global::System.Linq.Expressions.Expression
 > ParseInvocationExpressionFromXmlXElement {
                 [ShimMethod("ParseInvocationExpressionFromXml", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<
-global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, 
-global::System.Xml.Linq.XElement, 
-global::System.Linq.Expressions.Expression
->
-                        del = value;
-
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Xml.Linq.XElement)
                     };
 
                     // The delegate returns the Expression that the caller of
                     // ParseInvocationExpressionFromXml will receive.
-                    ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseInvocationExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer), null, @"ParseInvocationExpressionFromXml", typeof(global::System.Linq.Expressions.Expression), parameterTypes);
                 }
             }
         }

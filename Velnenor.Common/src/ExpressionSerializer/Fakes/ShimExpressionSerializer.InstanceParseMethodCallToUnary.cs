@@ -27,7 +27,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // redirected; if Instance is null, the detour applies to all instances. The list
                 // after the name gives the return type first, then the parameter types, and must
                 // match the real signature exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseMethodCallExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseMethodCallExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -39,7 +39,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Returns MethodInfo rather than Expression. A replacement that returns null is
                 // passed straight to the caller, which then gets a null method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Reflection.MethodInfo>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Reflection.MethodInfo>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseMethodInfoFromXml", typeof(System.Reflection.MethodInfo), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Reflection.MethodInfo>(value), typeof(ExpressionSerializer), this.Instance, "ParseMethodInfoFromXml", typeof(System.Reflection.MethodInfo), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -49,7 +49,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseNewArrayExpressionFromXml", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseNewArrayExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseNewArrayExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -59,7 +59,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseNewExpressionFromXml", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseNewExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseNewExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -72,7 +72,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // Two type parsers exist, ParseNormalTypeFromXmlCore and ParseTypeFromXmlCore.
                 // Each is detoured separately, so shimming one leaves calls that go through the
                 // other unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Type>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseNormalTypeFromXmlCore", typeof(System.Type), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>(value), typeof(ExpressionSerializer), this.Instance, "ParseNormalTypeFromXmlCore", typeof(System.Type), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -82,7 +82,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseParameterExpressionFromXml", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseParameterExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseParameterExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -94,7 +94,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // This returns a Type while ParseParameterExpressionFromXml returns an Expression,
                 // even though both take an XElement.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Type>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseParameterFromXml", typeof(System.Type), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>(value), typeof(ExpressionSerializer), this.Instance, "ParseParameterFromXml", typeof(System.Type), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -106,7 +106,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Despite the property name, the declared return type is MemberInfo, and the
                 // signature below must say MemberInfo or the lookup fails.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Reflection.MemberInfo>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Reflection.MemberInfo>)(value)), typeof(ExpressionSerializer), this.Instance, "ParsePropertyInfoFromXml", typeof(System.Reflection.MemberInfo), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Reflection.MemberInfo>(value), typeof(ExpressionSerializer), this.Instance, "ParsePropertyInfoFromXml", typeof(System.Reflection.MemberInfo), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -116,7 +116,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseTypeBinaryExpressionFromXml", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseTypeBinaryExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseTypeBinaryExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -126,7 +126,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseTypeFromXmlCore", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Type>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseTypeFromXmlCore", typeof(System.Type), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>(value), typeof(ExpressionSerializer), this.Instance, "ParseTypeFromXmlCore", typeof(System.Type), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -138,7 +138,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // ParseTypeFromXml and ParseTypeFromXmlCore are distinct members with the same
                 // signature. The name string alone picks which one is replaced.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Type>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseTypeFromXml", typeof(System.Type), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Type>(value), typeof(ExpressionSerializer), this.Instance, "ParseTypeFromXml", typeof(System.Type), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -148,7 +148,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("ParseUnaryExpressionFromXml", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Linq.Expressions.Expression>)(value)), typeof(ExpressionSerializer), this.Instance, "ParseUnaryExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression>(value), typeof(ExpressionSerializer), this.Instance, "ParseUnaryExpressionFromXml", typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement));
             }
         }
 
@@ -160,7 +160,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Same pattern as the other writers: the parameter is the specific expression
                 // subtype, so the delegate only sees RuntimeVariablesExpression nodes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.RuntimeVariablesExpression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.RuntimeVariablesExpression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "RuntimeVariablesExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.RuntimeVariablesExpression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.RuntimeVariablesExpression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "RuntimeVariablesExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.RuntimeVariablesExpression));
             }
         }
 
@@ -174,7 +174,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // SetShimPublicInstance rather than the non-public variant used elsewhere.
                 // Detouring it bypasses all the private steps below unless the replacement calls
                 // them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.Expression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "Serialize", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "Serialize", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression));
             }
         }
 
@@ -201,7 +201,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // The signature lists XElement as the return type and SwitchExpression as the only
                 // parameter. Reordering them would target a method that does not exist.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.SwitchExpression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.SwitchExpression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "SwitchExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.SwitchExpression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.SwitchExpression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "SwitchExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.SwitchExpression));
             }
         }
 
@@ -216,7 +216,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // passing the plain type would match no method and the shim would not bind. The
                 // OutFunc delegate must assign the out value on every path, as C# requires, before
                 // returning its bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression, bool>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.Xml.Linq.XElement, System.Linq.Expressions.Expression, bool>)(value)), typeof(ExpressionSerializer), this.Instance, "TryCustomDeserializers", typeof(bool), typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression).MakeByRefType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Xml.Linq.XElement, System.Linq.Expressions.Expression, bool>(value), typeof(ExpressionSerializer), this.Instance, "TryCustomDeserializers", typeof(bool), typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression).MakeByRefType());
             }
         }
 
@@ -230,7 +230,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // the argument order in the signature list must stay Expression first, then
                 // XElement by reference. Swapping them would target a signature the class does not
                 // have.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement, bool>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.Linq.Expressions.Expression, System.Xml.Linq.XElement, bool>)(value)), typeof(ExpressionSerializer), this.Instance, "TryCustomSerializers", typeof(bool), typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement).MakeByRefType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement, bool>(value), typeof(ExpressionSerializer), this.Instance, "TryCustomSerializers", typeof(bool), typeof(System.Linq.Expressions.Expression), typeof(System.Xml.Linq.XElement).MakeByRefType());
             }
         }
 
@@ -242,7 +242,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // This detours only the writer for TryExpression nodes. Reading them back is not
                 // shimmed in this class.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.TryExpression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.TryExpression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "TryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.TryExpression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.TryExpression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "TryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.TryExpression));
             }
         }
 
@@ -252,7 +252,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("TypeBinaryExpressionToXElement", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.TypeBinaryExpression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.TypeBinaryExpression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "TypeBinaryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.TypeBinaryExpression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.TypeBinaryExpression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "TypeBinaryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.TypeBinaryExpression));
             }
         }
 
@@ -262,7 +262,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("UnaryExpressionToXElement", (int)(BindingFlags.NonPublic | BindingFlags.Instance))]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.UnaryExpression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.UnaryExpression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "UnaryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.UnaryExpression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.UnaryExpression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "UnaryExpressionToXElement", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.UnaryExpression));
             }
         }
 
@@ -275,7 +275,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // The target name is matched as a literal string, angle brackets included. If the
                 // lambdas inside GenerateXmlFromBindingList change, this name can change too, and
                 // setting the property then no longer detours anything.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.MemberBinding, object>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.MemberBinding, object>)(value)), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromBindingList>b__1b", typeof(object), typeof(System.Linq.Expressions.MemberBinding));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.MemberBinding, object>(value), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromBindingList>b__1b", typeof(object), typeof(System.Linq.Expressions.MemberBinding));
             }
         }
 
@@ -287,7 +287,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Like the other bracketed names, this string must match the member exactly. The
                 // delegate receives each ParameterInfo and returns one XElement per parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Reflection.ParameterInfo, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reflection.ParameterInfo, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromConstructorInfo>b__23", typeof(System.Xml.Linq.XElement), typeof(System.Reflection.ParameterInfo));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Reflection.ParameterInfo, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromConstructorInfo>b__23", typeof(System.Xml.Linq.XElement), typeof(System.Reflection.ParameterInfo));
             }
         }
 
@@ -300,7 +300,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 // The result type here is object, not XElement, so the replacement may return any
                 // value the caller accepts as XML content. The declared return type passed below
                 // must stay typeof(object) to match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.ElementInit, object>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.ElementInit, object>)(value)), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromElementInitList>b__18", typeof(object), typeof(System.Linq.Expressions.ElementInit));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.ElementInit, object>(value), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromElementInitList>b__18", typeof(object), typeof(System.Linq.Expressions.ElementInit));
             }
         }
 
@@ -312,7 +312,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             {
                 // Each list item is routed through this member, so a test that replaces it changes
                 // how every element in an expression list is written, not just the top-level node.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement>((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Linq.Expressions.Expression, System.Xml.Linq.XElement>)(value)), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromExpressionList>b__19", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ExpressionSerializer, System.Linq.Expressions.Expression, System.Xml.Linq.XElement>(value), typeof(ExpressionSerializer), this.Instance, "<GenerateXmlFromExpressionList>b__19", typeof(System.Xml.Linq.XElement), typeof(System.Linq.Expressions.Expression));
             }
         }
     }

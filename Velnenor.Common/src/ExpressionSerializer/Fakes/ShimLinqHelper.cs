@@ -55,12 +55,10 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("CastToGenericEnumerable", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // The method name, return type and parameter types must exactly match the public
                 // static overload of the helper. If any of them drifts, the runtime cannot find
                 // the method to detour.
-                ShimRuntime.SetShimPublicStatic(instance, typeof(LinqHelper), "CastToGenericEnumerable", typeof(System.Collections.IEnumerable), new[] { typeof(System.Collections.IEnumerable), typeof(Type) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(LinqHelper), "CastToGenericEnumerable", typeof(System.Collections.IEnumerable), new[] { typeof(System.Collections.IEnumerable), typeof(Type) });
             }
         }
 
@@ -70,11 +68,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("CastToGenericList", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // The return type here is the non-generic IList, not IEnumerable. It has to match
                 // the real signature, or this overload is not the one that gets redirected.
-                ShimRuntime.SetShimPublicStatic(instance, typeof(LinqHelper), "CastToGenericList", typeof(System.Collections.IList), new[] { typeof(System.Collections.IEnumerable), typeof(Type) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(LinqHelper), "CastToGenericList", typeof(System.Collections.IList), new[] { typeof(System.Collections.IEnumerable), typeof(Type) });
             }
         }
 
@@ -84,11 +80,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("CreateInstance", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // This detours only the public CreateInstance(Type). The compiler-generated lambda
                 // it uses is shimmed on its own, further down.
-                ShimRuntime.SetShimPublicStatic(instance, typeof(LinqHelper), "CreateInstance", typeof(object), new[] { typeof(Type) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(LinqHelper), "CreateInstance", typeof(object), new[] { typeof(Type) });
             }
         }
 
@@ -185,11 +179,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("RunTimeConvert", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // This targets the non-generic overload (object, Type). The generic
                 // RunTimeConvert<D, S> is detoured on its own below.
-                ShimRuntime.SetShimPublicStatic(instance, typeof(LinqHelper), "RunTimeConvert", typeof(object), new[] { typeof(object), typeof(Type) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(LinqHelper), "RunTimeConvert", typeof(object), new[] { typeof(object), typeof(Type) });
             }
         }
 
@@ -216,11 +208,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("WhereCall", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // The non-generic WhereCall returns IQueryable. The generic overload below returns
                 // IEnumerable<TElement> and has to be shimmed separately.
-                ShimRuntime.SetShimPublicStatic(instance, typeof(LinqHelper), "WhereCall", typeof(System.Linq.IQueryable), new[] { typeof(System.Linq.Expressions.LambdaExpression), typeof(System.Collections.IEnumerable), typeof(Type) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(LinqHelper), "WhereCall", typeof(System.Linq.IQueryable), new[] { typeof(System.Linq.Expressions.LambdaExpression), typeof(System.Collections.IEnumerable), typeof(Type) });
             }
         }
 
@@ -244,12 +234,10 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod("<CreateInstance>b__11", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                var instance = value;
-
                 // This targets the compiler-generated lambda inside CreateInstance, found by its
                 // exact non-public name. If the helper is recompiled and the name changes, the
                 // shim no longer binds.
-                ShimRuntime.SetShimNonPublicStatic(instance, typeof(LinqHelper), "<CreateInstance>b__11", typeof(bool), new[] { typeof(System.Reflection.ConstructorInfo) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LinqHelper), "<CreateInstance>b__11", typeof(bool), new[] { typeof(System.Reflection.ConstructorInfo) });
             }
         }
     }

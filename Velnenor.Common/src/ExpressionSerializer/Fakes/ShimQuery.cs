@@ -149,11 +149,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // A null instance (default(object)) makes the constructor shim apply to every
                 // Query<T> built with no arguments, not to one object.
-                ShimRuntime.SetShimPublicInstance(instance, typeof(Query<T>), default(object), ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(Query<T>), default(object), ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -163,11 +161,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // Only the overload taking an IQueryProvider is replaced. The other constructors
                 // run as before unless they are shimmed too.
-                ShimRuntime.SetShimPublicInstance(instance, typeof(Query<T>), default(object), ".ctor", typeof(void), new[] { typeof(System.Linq.IQueryProvider) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(Query<T>), default(object), ".ctor", typeof(void), new[] { typeof(System.Linq.IQueryProvider) });
             }
         }
 
@@ -177,11 +173,9 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instance = value;
-
                 // The delegate gets the new object first, then the constructor arguments in
                 // declaration order.
-                ShimRuntime.SetShimPublicInstance(instance, typeof(Query<T>), default(object), ".ctor", typeof(void), new[] { typeof(System.Linq.IQueryProvider), typeof(System.Linq.Expressions.Expression) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(Query<T>), default(object), ".ctor", typeof(void), new[] { typeof(System.Linq.IQueryProvider), typeof(System.Linq.Expressions.Expression) });
             }
         }
 

@@ -43,7 +43,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data {
         }
 
         public void AddMany(IEnumerable<ClientStatusInfo> set) {
-            clients.AddMany(set.Cast<Client>());
+            clients.AddMany(set);
         }
 
         public void Update(ClientStatusInfo entity) {
@@ -51,7 +51,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data {
         }
 
         public void UpdateMany(IEnumerable<ClientStatusInfo> set) {
-            clients.UpdateMany(set.Cast<Client>());
+            clients.UpdateMany(set);
         }
 
         public void Delete(ClientStatusInfo entity) {
@@ -59,7 +59,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data {
         }
 
         public void DeleteMany(IEnumerable<ClientStatusInfo> set) {
-            clients.DeleteMany(set.Cast<Client>());
+            clients.DeleteMany(set);
         }
 
         public void Save() {

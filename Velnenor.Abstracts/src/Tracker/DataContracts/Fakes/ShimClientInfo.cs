@@ -331,11 +331,9 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_HostUri", 20)]
                 set
                 {
-                    // The copy into d2 changes nothing, because value is passed on as it is.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, string> d2 = value;
                     // With a null instance, this detour stops every ClientInfo from storing
                     // HostUri through its setter.
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_HostUri", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_HostUri", typeof(void), new Type[] {
                                     typeof(string)});
                 }
             }
@@ -362,10 +360,9 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_Id", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, System.Guid> d2 = value;
                     // Every set_Id call on any ClientInfo now goes to this delegate instead of
                     // storing the value.
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Id", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Id", typeof(void), new Type[] {
                                     typeof(System.Guid)});
                 }
             }
@@ -391,8 +388,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_JobId", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, System.Guid> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_JobId", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_JobId", typeof(void), new Type[] {
                                     typeof(System.Guid)});
                 }
             }
@@ -418,8 +414,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_KeyShape", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, string> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_KeyShape", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_KeyShape", typeof(void), new Type[] {
                                     typeof(string)});
                 }
             }
@@ -445,8 +440,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_Type", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, global::Velnenor.Abstracts.Tracker.DataContracts.ClientType> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Type", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Type", typeof(void), new Type[] {
                                     typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientType)});
                 }
             }
@@ -472,8 +466,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_Uri", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, string> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Uri", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_Uri", typeof(void), new Type[] {
                                     typeof(string)});
                 }
             }
@@ -499,8 +492,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_ValueShape", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo, string> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_ValueShape", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo), null, "set_ValueShape", typeof(void), new Type[] {
                                     typeof(string)});
                 }
             }

@@ -136,9 +136,7 @@ namespace Velnenor.Abstracts.Tracker.DataContracts.Fakes
                 [ShimMethodAttribute("set_NewClient", 20)]
                 set
                 {
-                    // The copy into d2 changes nothing, because value is passed on as it is.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.Abstracts.Tracker.DataContracts.ClientJoinedNotice, global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo> d2 = value;
-                    ShimRuntime.SetShimPublicInstance(d2, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientJoinedNotice), null, "set_NewClient", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientJoinedNotice), null, "set_NewClient", typeof(void), new Type[] {
                                     typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ClientInfo)});
                 }
             }

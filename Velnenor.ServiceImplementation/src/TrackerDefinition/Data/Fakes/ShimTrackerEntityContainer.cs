@@ -45,12 +45,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::System.Data.EntityClient.EntityConnection> ConstructorEntityConnectionReference5CB313;
-                ConstructorEntityConnectionReference5CB313 = value;
                 // The type array holding only EntityConnection picks out the one-argument
                 // constructor overload. Other constructors are left as they are. A null instance
                 // makes the detour apply to every object built through that overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ConstructorEntityConnectionReference5CB313, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::System.Data.EntityClient.EntityConnection)});
             }
         }
@@ -61,12 +59,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, System.String> ConstructorStringReference7FECB9;
-                ConstructorStringReference7FECB9 = value;
                 // This is the same as the EntityConnection setter, except that the String entry in
                 // the type array picks the string-argument constructor. If the parameter type is
                 // changed here, the detour is registered against a different overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ConstructorStringReference7FECB9, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -322,13 +318,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToClients", 20)]
                 set
                 {
-                    // The local has the same delegate type as the value, so no conversion takes
-                    // place.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client> AddToClientsClientReference63E7D0;
-                    AddToClientsClientReference63E7D0 = value;
                     // A null instance registers AddToClients for all containers. The Client entry
                     // in the type array picks the overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToClientsClientReference63E7D0, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToClients", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToClients", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client)});
                 }
             }
@@ -352,10 +344,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToJobKeywords", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.JobKeyword> AddToJobKeywordsJobKeywordReference9F139;
-                    AddToJobKeywordsJobKeywordReference9F139 = value;
                     // Registered for all instances, with JobKeyword selecting the overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToJobKeywordsJobKeywordReference9F139, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToJobKeywords", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToJobKeywords", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.JobKeyword)});
                 }
             }
@@ -378,10 +368,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToJobs", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job> AddToJobsJobReferenceE84E33;
-                    AddToJobsJobReferenceE84E33 = value;
                     // Registered for all instances. The Job parameter type selects AddToJobs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToJobsJobReferenceE84E33, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToJobs", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToJobs", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job)});
                 }
             }
@@ -405,10 +393,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToKeyAtClientLogs", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog> AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F;
-                    AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F = value;
                     // Registered for all instances. KeyAtClientLog selects the overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToKeyAtClientLogs", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToKeyAtClientLogs", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog)});
                 }
             }
@@ -431,10 +417,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToKeyTrees", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree> AddToKeyTreesKeyTreeReferenceF5B648;
-                    AddToKeyTreesKeyTreeReferenceF5B648 = value;
                     // Registered for all instances. KeyTree selects AddToKeyTrees.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToKeyTreesKeyTreeReferenceF5B648, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToKeyTrees", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddToKeyTrees", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree)});
                 }
             }
@@ -458,11 +442,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddTosysdiagrams", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram> AddTosysdiagramssysdiagramReference3C585A;
-                    AddTosysdiagramssysdiagramReference3C585A = value;
                     // Registered for all instances. The sysdiagram parameter type and the exact
                     // name AddTosysdiagrams both have to match the real method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddTosysdiagramssysdiagramReference3C585A, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddTosysdiagrams", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), null, "AddTosysdiagrams", typeof(void), new System.Type[] {
                                 typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram)});
                 }
             }

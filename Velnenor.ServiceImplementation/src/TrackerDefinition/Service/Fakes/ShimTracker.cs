@@ -27,14 +27,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // disagree, the shim is looked up with one kind of member and registered as another.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddOrGetExistingKey", 40)]
             set {
-                // A typed local pins the delegate to the exact Func shape the runtime matches
-                // against the target signature.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.Abstracts.Tracker.DataContracts.ProcessingNotice, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree> 
-                    @__delegate =  value;
                 // The type list gives the return type first, then each parameter type in
                 // declaration order. AddOrGetExistingKey is non-public and static, so no instance
                 // is passed and the shim covers every caller.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "AddOrGetExistingKey", typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree), typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ProcessingNotice));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "AddOrGetExistingKey", typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree), typeof(global::Velnenor.Abstracts.Tracker.DataContracts.ProcessingNotice));
             }
         }
         
@@ -124,10 +120,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // replaces the method for all callers.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateUriFromJobId", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid, global::System.Uri> 
-                    @__delegate =  value;
                 // The return type Uri comes before the single Guid parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "CreateUriFromJobId", typeof(global::System.Uri), typeof(global::System.Guid));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "CreateUriFromJobId", typeof(global::System.Uri), typeof(global::System.Guid));
             }
         }
         
@@ -176,10 +170,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // Uri.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetJobIdFromUri", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Guid> 
-                    @__delegate =  value;
                 // The return type Guid comes first, then the string parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "GetJobIdFromUri", typeof(global::System.Guid), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "GetJobIdFromUri", typeof(global::System.Guid), typeof(string));
             }
         }
         
@@ -191,10 +183,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // differs from FindMatchingClient2.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMatchingClient", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, System.Guid, string, string, System.DateTime, global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog>, global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo>, int, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo> 
-                    @__delegate =  value;
                 // The eight parameter types must match the declaration exactly, in order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "GetMatchingClient", typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo), typeof(global::System.Guid), typeof(global::System.Guid), typeof(string), typeof(string), typeof(System.DateTime), typeof(global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog>), typeof(global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo>), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "GetMatchingClient", typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo), typeof(global::System.Guid), typeof(global::System.Guid), typeof(string), typeof(string), typeof(System.DateTime), typeof(global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog>), typeof(global::Velnenor.Common.IRepository<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo>), typeof(int));
             }
         }
         /// <summary>Sets the implementation of GetTimedOutRootKeys to a delegate to be executed when the method is called</summary>
@@ -278,10 +268,8 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // per-client lambda shimmed further below.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NotifyJobEndingToAllClients", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid> 
-                    @__delegate =  value;
                 // The shim is registered with no instance, so every Tracker is affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "NotifyJobEndingToAllClients", typeof(void), typeof(global::System.Guid));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "NotifyJobEndingToAllClients", typeof(void), typeof(global::System.Guid));
             }
         }
         
@@ -345,9 +333,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             set {
                 // This KeyTree predicate is non-public and static, so replacing it affects every
                 // Tracker.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree, bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__16", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__16", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
             }
         }
         
@@ -358,9 +344,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // same exact-name rule.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetTimedOutRootKeys>b__17", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree, bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__17", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__17", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
             }
         }
         
@@ -370,9 +354,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // This is another KeyTree predicate in GetTimedOutRootKeys, replaced for all Trackers.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetTimedOutRootKeys>b__18", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree, bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__18", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__18", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
             }
         }
         
@@ -382,9 +364,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // This is the fourth KeyTree predicate in GetTimedOutRootKeys.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetTimedOutRootKeys>b__19", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree, bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__19", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__19", typeof(bool), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
             }
         }
         
@@ -395,9 +375,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // IEnumerable<Guid> that GetTimedOutRootKeys returns.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetTimedOutRootKeys>b__1a", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree, global::System.Guid> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__1a", typeof(global::System.Guid), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<GetTimedOutRootKeys>b__1a", typeof(global::System.Guid), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree));
             }
         }
         
@@ -408,9 +386,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // Replacing it keeps the iteration but changes what happens for each client.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<NotifyJobEndingToAllClients>b__2e", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<NotifyJobEndingToAllClients>b__2e", typeof(void), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<NotifyJobEndingToAllClients>b__2e", typeof(void), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.ClientStatusInfo));
             }
         }
         
@@ -422,9 +398,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // been replaced.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__22", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Timers.ElapsedEventHandler> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__22", typeof(void), typeof(System.Timers.ElapsedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__22", typeof(void), typeof(System.Timers.ElapsedEventHandler));
             }
         }
         
@@ -435,9 +409,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // name.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__23", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Timers.ElapsedEventHandler> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__23", typeof(void), typeof(System.Timers.ElapsedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__23", typeof(void), typeof(System.Timers.ElapsedEventHandler));
             }
         }
         
@@ -448,9 +420,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // ElapsedEventArgs. Returning false drops those ticks.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__24", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Reactive.EventPattern<System.Timers.ElapsedEventArgs>, bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__24", typeof(bool), typeof(System.Reactive.EventPattern<System.Timers.ElapsedEventArgs>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__24", typeof(bool), typeof(System.Reactive.EventPattern<System.Timers.ElapsedEventArgs>));
             }
         }
         
@@ -460,9 +430,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // This .cctor lambda takes a bool and returns nothing.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__25", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__25", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__25", typeof(void), typeof(bool));
             }
         }
         
@@ -472,9 +440,7 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
             // This .cctor lambda maps a JobDescription to a Guid.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.cctor>b__26", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.JobDescription, global::System.Guid> 
-                    @__delegate =  value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__delegate, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__26", typeof(global::System.Guid), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.JobDescription));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.Tracker), "<.cctor>b__26", typeof(global::System.Guid), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.JobDescription));
             }
         }
 
