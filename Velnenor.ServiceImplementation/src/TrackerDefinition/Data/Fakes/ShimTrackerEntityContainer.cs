@@ -105,15 +105,12 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToClients", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client> AddToClientsClientReference63E7D0;
                 // The test supplies a delegate that takes only the Client. Uncurrify adds the
-                // container as the first argument so it fits the shape the runtime calls. The
-                // local keeps the converted delegate, so the same object is the one registered.
-                AddToClientsClientReference63E7D0 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client>(value);
+                // container as the first argument so it fits the shape the runtime calls.
                 // Registering against this.Instance keeps other containers untouched. The Client
                 // entry in the type array selects the AddToClients overload, and the void return
                 // type must match the real method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToClientsClientReference63E7D0, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToClients", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client>(value), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToClients", typeof(void), new System.Type[] {
                             typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Client)});
             }
         }
@@ -167,12 +164,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToJobs", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job> AddToJobsJobReferenceE84E33;
                 // The delegate is changed to the container-first form before it is registered.
-                AddToJobsJobReferenceE84E33 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job>(value);
                 // The detour applies only to this.Instance. The single Job parameter selects
                 // AddToJobs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToJobsJobReferenceE84E33, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToJobs", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job>(value), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToJobs", typeof(void), new System.Type[] {
                             typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.Job)});
             }
         }
@@ -196,12 +191,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToKeyAtClientLogs", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog> AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F;
                 // Uncurrify adds the container argument that the test delegate leaves out.
-                AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog>(value);
                 // Registered for this.Instance only. The KeyAtClientLog parameter type picks the
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToKeyAtClientLogsKeyAtClientLogReferenceA1285F, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToKeyAtClientLogs", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog>(value), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToKeyAtClientLogs", typeof(void), new System.Type[] {
                             typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyAtClientLog)});
             }
         }
@@ -225,12 +218,10 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddToKeyTrees", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree> AddToKeyTreesKeyTreeReferenceF5B648;
                 // The test's delegate is turned into the container-first form the runtime calls.
-                AddToKeyTreesKeyTreeReferenceF5B648 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree>(value);
                 // Registered for this.Instance only. KeyTree in the type array selects
                 // AddToKeyTrees.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddToKeyTreesKeyTreeReferenceF5B648, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToKeyTrees", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree>(value), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddToKeyTrees", typeof(void), new System.Type[] {
                             typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.KeyTree)});
             }
         }
@@ -254,13 +245,11 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddTosysdiagrams", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram> AddTosysdiagramssysdiagramReference3C585A;
                 // Uncurrify supplies the container parameter that the test's delegate does not
                 // have.
-                AddTosysdiagramssysdiagramReference3C585A = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram>(value);
                 // The name AddTosysdiagrams has to match the real method's casing exactly. The
                 // detour applies to this one instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(AddTosysdiagramssysdiagramReference3C585A, typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddTosysdiagrams", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer, global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram>(value), typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.TrackerEntityContainer), this.Instance, "AddTosysdiagrams", typeof(void), new System.Type[] {
                             typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Data.sysdiagram)});
             }
         }

@@ -92,9 +92,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
         {
             // The observer is told first, on every call, even when a delegate or the base method
             // then takes over.
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (behavior != null)
-                behavior.Enter(
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(
                     typeof(global::System.Data.Objects.DataClasses.StructuralObject),
                     new FakesDelegates.Action<System.String>(OnPropertyChanged),
                     property);
@@ -126,9 +126,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
         {
             // Same order as OnPropertyChanged: observer, then delegate, then CallBase, then
             // fallback.
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (behavior != null)
-                behavior.Enter(
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(
                     typeof(global::System.Data.Objects.DataClasses.StructuralObject),
                     new FakesDelegates.Action<System.String>(OnPropertyChanging),
                     property);

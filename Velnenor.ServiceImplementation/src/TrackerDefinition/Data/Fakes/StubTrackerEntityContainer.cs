@@ -81,9 +81,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
         {
             // The observer is told first, with the disposing flag, even when a delegate or the
             // base then handles the call.
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (behavior != null)
-                behavior.Enter(
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(
                     typeof(global::System.Data.Objects.ObjectContext),
                     new FakesDelegates.Action<System.Boolean>(Dispose),
                     disposing);
@@ -138,9 +138,9 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Data.Fakes
         public override System.Int32 SaveChanges(System.Data.Objects.SaveOptions options)
         {
             // The observer sees the save options first, on every call, whoever then answers.
-            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (behavior != null)
-                behavior.Enter(
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(
                     typeof(global::System.Data.Objects.ObjectContext),
                     new FakesDelegates.Func<System.Data.Objects.SaveOptions, System.Int32>(SaveChanges),
                     options);
