@@ -44,7 +44,7 @@ namespace Velnenor.ServiceImplementation.Fakes {
             [ShimMethod(".ctor", 20)]
             set
             {
-                // The type list holds just void, which selects the parameterless constructor.
+                // The return type is void and the type list is empty, which selects the parameterless constructor.
                 ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(BindingFactory), null, ".ctor", typeof(void));
             }
         }

@@ -49,7 +49,7 @@ namespace Velnenor.ServiceImplementation.Fakes
 
         /// <summary>Binds the specified target.</summary>
         /// <param name="target">The target.</param>
-        /// <returns>The target that was bound.</returns>
+        /// <returns>This shim.</returns>
         /// <exception cref="System.ArgumentNullException">target is null.</exception>
         public global::Velnenor.ServiceImplementation.Fakes.ShimLocalRegistrar Bind(Velnenor.Common.IComponentRegistrar target)
         {

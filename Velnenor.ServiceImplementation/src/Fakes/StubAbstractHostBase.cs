@@ -58,7 +58,7 @@ namespace Velnenor.ServiceImplementation.Fakes
         /// <summary>
         /// Initializes a new instance of the Velnenor.ServiceImplementation.Fakes.StubAbstractHostBase class
         /// </summary>
-        /// <param name="hostName">Type 'System.String' is not supported</param>
+        /// <param name="hostName">The host's name, which the host keeps as HostName.</param>
         public StubAbstractHostBase(string hostName) : 
                 base(hostName) {
             // Runs after the base constructor, so any virtual member the base calls while
@@ -79,10 +79,10 @@ namespace Velnenor.ServiceImplementation.Fakes
         }
         
         /// <summary>
-        /// Sets the stub of Disposable.Dispose()
+        /// Sets the stub of AbstractHostBase.Dispose()
         /// </summary>
 #pragma warning disable 0419
-        /// <see cref="M:Velnenor.ServiceImplementation.AbstractHostBase.Disposable.Dispose"/>
+        /// <see cref="M:Velnenor.ServiceImplementation.AbstractHostBase.Dispose"/>
 #pragma warning restore 0419
         public override void Dispose() {
             // The observer is recorded before dispatch, so a call is logged even when the delegate

@@ -314,7 +314,7 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
             }
             
 
-            /// <summary>A shim directive for the GenerateXmlFromKnownTypes(System.String, System.Object, System.Type[]) method</summary>
+            /// <summary>A shim directive for the GenerateXmlFromKnownTypes(System.String, System.Object, System.Type) method</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Velnenor.Common.ExpressionSerializer.ExpressionSerializer, string, object, global::System.Type, object> GenerateXmlFromKnownTypesStringObjectType
             {
                 // The delegate takes string, object and Type, in the same order as the
