@@ -64,5 +64,29 @@ namespace Velnenor.Common.Fakes
         private IStubBehavior ___instanceBehavior;
 
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of EfObjectContextInjectionFactory.AddPolicies(Type typeFrom, Type typeTo, String name, IPolicyList policies)</summary>
+        public override void AddPolicies(global::System.Type typeFrom, global::System.Type typeTo, string name, global::Microsoft.Practices.ObjectBuilder2.IPolicyList policies)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                var action = new FakesDelegates.Action<global::System.Type, global::System.Type, string, global::Microsoft.Practices.ObjectBuilder2.IPolicyList>(this.AddPolicies);
+                observer.Enter(typeof(global::Velnenor.Common.EfObjectContextInjectionFactory<TContext>), action, typeFrom, typeTo, name, policies);
+            }
+            FakesDelegates.Action<global::System.Type, global::System.Type, string, global::Microsoft.Practices.ObjectBuilder2.IPolicyList> addPolicies = AddPoliciesTypeTypeStringIPolicyList;
+            if ((addPolicies != null))
+            {
+                addPolicies(typeFrom, typeTo, name, policies);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddPolicies(typeFrom, typeTo, name, policies);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubEfObjectContextInjectionFactory<TContext>>(this, "AddPolicies");
+        }
     }
 }

@@ -641,6 +641,44 @@ namespace Velnenor.Common.ExpressionSerializer.Fakes
                 ___instanceObserver = value;
             }
         }
+        
+        /// <summary>Sets the stub implementation of <see cref="M:Velnenor.Common.ExpressionSerializer.QueryExpressionXmlConverter.TryDeserialize(System.Xml.Linq.XElement,System.Linq.Expressions.Expression@)"/>.</summary>
+        public override Boolean TryDeserialize(XElement expressionXml, out Expression e)
+        {
+            var innerObserver = ((IStubObservable)this).InstanceObserver;
+            if (innerObserver != null)
+            {
+                var instanceDelegate = new FakesDelegates.OutFunc<XElement, Expression, Boolean>(this.TryDeserialize);
+                innerObserver.Enter(typeof(QueryExpressionXmlConverter), instanceDelegate, expressionXml, null);
+            }
+            var innerDelegate = TryDeserializeXElementExpressionOut;
+            if (innerDelegate != null)
+                return innerDelegate(expressionXml, out e);
+            if (___callBase)
+                return base.TryDeserialize(expressionXml, out e);
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            stubBehavior.ValueAtReturn(this, "TryDeserialize.e", out e);
+            return stubBehavior.Result<StubQueryExpressionXmlConverter, Boolean>(this, "TryDeserialize");
+        }
+        
+        /// <summary>Sets the stub implementation of <see cref="M:Velnenor.Common.ExpressionSerializer.QueryExpressionXmlConverter.TrySerialize(System.Linq.Expressions.Expression,System.Xml.Linq.XElement@)"/>.</summary>
+        public override Boolean TrySerialize(Expression expression, out XElement x)
+        {
+            var innerObserver = ((IStubObservable)this).InstanceObserver;
+            if (innerObserver != null)
+            {
+                var instanceDelegate = new FakesDelegates.OutFunc<Expression, XElement, Boolean>(this.TrySerialize);
+                innerObserver.Enter(typeof(QueryExpressionXmlConverter), instanceDelegate, expression, null);
+            }
+            var innerDelegate = TrySerializeExpressionXElementOut;
+            if (innerDelegate != null)
+                return innerDelegate(expression, out x);
+            if (___callBase)
+                return base.TrySerialize(expression, out x);
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            stubBehavior.ValueAtReturn(this, "TrySerialize.x", out x);
+            return stubBehavior.Result<StubQueryExpressionXmlConverter, Boolean>(this, "TrySerialize");
+        }
     }
     
     /// <summary>Stub type of Velnenor.Common.ExpressionSerializer.SerializedExpression</summary>

@@ -118,5 +118,89 @@ namespace Velnenor.ServiceImplementation.TrackerDefinition.Service.Fakes {
 
         /// <summary>Test stub for method<c>Dispose()</c>.</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose01;
+
+        /// <summary>Calls the stub of <c>StartAndRegisterHostListener</c>, the base implementation or the instance behavior.</summary>
+        protected override void StartAndRegisterHostListener() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != default(Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver))) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.StartAndRegisterHostListener);
+                observer.Enter(typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.TrackerHost), enter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.StartAndRegisterHostListener01;
+            if ((stub != default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action))) {
+                stub();
+                return;
+            }
+            if (this.___callBase) {
+                base.StartAndRegisterHostListener();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubTrackerHost>(this, "StartAndRegisterHostListener");
+        }
+
+        /// <summary>Calls the stub of <c>DisposeMembers</c>, the base implementation or the instance behavior.</summary>
+        protected override void DisposeMembers() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != default(Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver))) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.DisposeMembers);
+                observer.Enter(typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.TrackerHost), enter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.DisposeMembers01;
+            if ((stub != default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action))) {
+                stub();
+                return;
+            }
+            if (this.___callBase) {
+                base.DisposeMembers();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubTrackerHost>(this, "DisposeMembers");
+        }
+
+        /// <summary>Calls the stub of <c>DisposeMember</c>, the base implementation or the instance behavior.</summary>
+        protected override void DisposeMember(global::System.Guid id) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != default(Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver))) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid> enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>(this.DisposeMember);
+                observer.Enter(typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.TrackerHost), enter, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid> stub = this.DisposeMemberGuid;
+            if ((stub != default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>))) {
+                stub(id);
+                return;
+            }
+            if (this.___callBase) {
+                base.DisposeMember(id);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubTrackerHost>(this, "DisposeMember");
+        }
+
+        /// <summary>Calls the stub of <c>Dispose</c>, the base implementation or the instance behavior.</summary>
+        public override void Dispose() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != default(Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver))) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Dispose);
+                observer.Enter(typeof(global::Velnenor.ServiceImplementation.TrackerDefinition.Service.TrackerHost), enter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.Dispose01;
+            if ((stub != default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action))) {
+                stub();
+                return;
+            }
+            if (this.___callBase) {
+                base.Dispose();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubTrackerHost>(this, "Dispose");
+        }
     }
 }
